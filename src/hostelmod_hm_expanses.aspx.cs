@@ -1,0 +1,115 @@
+using System;
+using System.Deployment;
+using System.Security;
+using System.Resources;
+using System.Media;
+using System.Web;
+using System.Web.Configuration;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+using System.Drawing.Drawing2D;
+using System.Net.Mail;
+using System.Net.NetworkInformation;
+using System.ServiceProcess;
+using System.Management;
+
+    public partial class HM_Expanses : System.Web.UI.Page
+    {
+        DAccess2 da = new DAccess2();
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                lbl_messdefaultGym_lbl_spd1_1(1, 1);
+                lbl_messdefaultGym_lbl_spd1_2(1, 4);
+
+                lbl_postmessname(1, 1);
+                lbl_todaydate(1, 2);
+
+
+            }
+
+        }
+        public void lbl_messdefaultGym_lbl_spd1_1(int a, int b)
+        {
+            da.Messname(lbl_messdefaultGym, "Name", "MessID", "");
+        }
+        public void lbl_messdefaultGym_lbl_spd1_2(int a, int b)
+        {
+            da.Messset(txt_messtodate, "");
+        }
+
+        public void lbl_postmessname(int a, int b)
+        {
+            da.Messname(drp_messname, "Name", "MessID", "");
+        }
+        public void lbl_todaydate(int a, int b)
+        {
+            da.Messset(txt_todaydate, "");
+        }
+
+        protected void imagemessbtnpopclose_Click(object sender, EventArgs e)
+        {
+            popwindow.Visible = false;
+            popwindow1.Visible = true;
+        }
+
+
+
+
+
+
+        protected void btn_save_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string messname = drp_messname.SelectedItem.ToString();
+
+
+                for (int i = 0; i < spditemname.Sheets[0].Rows.Count; i++)
+                {
+                    string itemname = Convert.ToString(spditemname.Sheets[0].Cells[i, 2].Text);
+                    string measure = Convert.ToString(spditemname.Sheets[0].Cells[i, 3].Text);
+                    string avlqty = Convert.ToString(spditemname.Sheets[0].Cells[i, 4].Text);
+                    string qty = Convert.ToString(spditemname.Sheets[0].Cells[i, 5].Text);
+
+                    DateTime dt = DateTime.Now;
+                    string date = dt.ToString("MM/dd/yyyy hh:mm:ss tt");
+                    string curtime = "";
+
+                    string[] splitdate = date.Split(' ');
+
+                    curtime = splitdate[1].ToString() + " " + splitdate[2].ToString();
+
+
+                    string todate1 = Convert.ToDateTime(txt_todaydate.Text).ToString("MM/dd/yyyy");
+
+                    string insertquery = "insert into HM_Expanses(ExpansesDate,ExpansesTime,MessName,ItemName,Measurement,Quantity,AvlQty)values('" + todate1 + "','" + curtime + "','" + messname.Replace("'", "''") + "','" + itemname.Replace("'", "''") + "','" + measure.Replace("'", "''") + "','" + qty.Replace("'", "''") + "','" + avlqty.Replace("'", "''") + "')";
+                    int insert = da.insert_data(insertquery);
+
+                    if (insert != 0)
+                    {
+                        lbl_errorsearch.Visible = true;
+                        lbl_errorsearch.Text = "Saved Sucessfully";
+                    }
+                }
+
+            }
+            catch { }
+        }
+
+
+        protected void btn_exit_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Response.Redirect("HM_Mess_expanse_details.aspx");
+            }
+            catch
+            {
+            }
+        }
+    }
