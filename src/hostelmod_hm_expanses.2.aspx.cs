@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Web;
@@ -9,9 +10,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using System.Drawing;
-using Gios.Pdf;
 
-public partial class HM_Expanses : System.Web.UI.Page
+public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     string ss = null;
     string Split0 = null; string Splitdept = null; string strgrdeptcodenames = null;
@@ -29,10 +29,12 @@ public partial class HM_Expanses : System.Web.UI.Page
     string strhdrname = ""; string strsubhdrname = ""; string stritemname = "";
     string searchstr1 = ""; string Month1 = ""; string Year1 = "";
     static DataTable tmpdt = new DataTable();
+    Hashtable lselecthostel = new Hashtable();
+    int ml = 0;
     #region Page Load
     protected void Page_Load(object sender, EventArgs e)
     {
-        Page.Form.DefaultButton = gridexpense.Name;
+        Page.Form.DefaultButton = gridexpense.UniqueID;
         if (Session["UserName"] == null && Session["Role"] == null)
         {
             Response.Redirect("~/Default.aspx");
@@ -42,6 +44,11 @@ public partial class HM_Expanses : System.Web.UI.Page
             header();
             subheader();
             items();
+            lbl_messdefaultGym_lbl_spd1_1(1, 1);
+            lbl_messdefaultGym_lbl_spd1_2(1, 4);
+
+            lbl_postmessname(1, 1);
+            lbl_todaydate_txt_todaydate(1, 2);
         }
     }
     #endregion
@@ -50,7 +57,7 @@ public partial class HM_Expanses : System.Web.UI.Page
     {
         lselecthostel.Clear();
         lselecthostel.Add("HostelCode", Session["HostelCode"]);
-        dt_header = dacces2.select_method("hm_expheader", lselecthostel, "sp");
+        dt_header = dacces2.select_method("hm_expheader", lselecthostel, "sp").Tables[0];
         cbl_itemheader3.Items.Clear();
         cbl_itemheader3.DataSource = dt_header;
         cbl_itemheader3.DataTextField = "HeaderName";
@@ -159,7 +166,7 @@ public partial class HM_Expanses : System.Web.UI.Page
             lselecthostel.Clear();
             lselecthostel.Add("HostelCode", Session["HostelCode"]);
             lselecthostel.Add("headercode", head_code);
-            dt_subheader = dacces2.select_method("hm_expSubheader", lselecthostel, "sp");
+            dt_subheader = dacces2.select_method("hm_expSubheader", lselecthostel, "sp").Tables[0];
             cbl_subheadername.DataSource = dt_subheader;
             cbl_subheadername.DataTextField = "subHeaderName";
             cbl_subheadername.DataValueField = "subHeaderPK";
@@ -231,9 +238,9 @@ public partial class HM_Expanses : System.Web.UI.Page
     public void items()
     {
         txt_itemname3.Text = "--Select--";
-        cbl_itemtype.Items.Clear();
-        chk_itemtype.Text = "Select All";
-        chk_itemtype.Checked = false;
+        chklst_pop2itemtyp.Items.Clear();
+        chk_pop2itemtyp.Text = "Select All";
+        chk_pop2itemtyp.Checked = false;
         string[] ssplit = txt_subheadername.Text.Split(',');
         string subhdrcode = "";
         for (int s = 0; s < ssplit.Length; s++)
@@ -250,64 +257,64 @@ public partial class HM_Expanses : System.Web.UI.Page
         if (subhdrcode != "")
         {
             string strquery = "select distinct i.ItemName,i.ItemCode from HM_itemMaster i ,HM_SubHeader h ,hm_adddept a where  ( convert(nvarchar(15),GETDATE(),103) >=fromdate) and (( convert(nvarchar(15),GETDATE(),103) <=todate) or(todate='1900-01-01 00:00:00.000'))AND a.DeptCode=i.HostelCode and h.subHeaderPK=i.subHeaderFK AND i.subHeaderFK in('" + subhdrcode + "')";
-            dt_items = dacces2.select_method(strquery, lselecthostel, "Text");
-            cbl_itemtype.DataSource = dt_items;
-            cbl_itemtype.DataTextField = "ItemName";
-            cbl_itemtype.DataValueField = "ItemCode";
-            cbl_itemtype.DataBind();
+            dt_items = dacces2.select_method(strquery, lselecthostel, "Text").Tables[0];
+            chklst_pop2itemtyp.DataSource = dt_items;
+            chklst_pop2itemtyp.DataTextField = "ItemName";
+            chklst_pop2itemtyp.DataValueField = "ItemCode";
+            chklst_pop2itemtyp.DataBind();
         }
     }
 
     protected void chkitemtyp(object sender, EventArgs e)
     {
-        if (chk_itemtype.Checked == true)
+        if (chk_pop2itemtyp.Checked == true)
         {
-            for (int i = 0; i < cbl_itemtype.Items.Count; i++)
+            for (int i = 0; i < chklst_pop2itemtyp.Items.Count; i++)
             {
-                cbl_itemtype.Items[i].Selected = true;
+                chklst_pop2itemtyp.Items[i].Selected = true;
             }
             txt_itemname3.Text = "CheckBoxList";
-            chk_itemtype.Text = "Deselect All";
+            chk_pop2itemtyp.Text = "Deselect All";
         }
         else
         {
-            for (int i = 0; i < cbl_itemtype.Items.Count; i++)
+            for (int i = 0; i < chklst_pop2itemtyp.Items.Count; i++)
             {
-                cbl_itemtype.Items[i].Selected = false;
+                chklst_pop2itemtyp.Items[i].Selected = false;
             }
             txt_itemname3.Text = "--Select--";
-            chk_itemtype.Text = "Select All";
+            chk_pop2itemtyp.Text = "Select All";
         }
     }
 
     protected void chklstitemtyp(object sender, EventArgs e)
     {
 
-        if (cbl_itemtype.SelectedValue != "")
+        if (chklst_pop2itemtyp.SelectedValue != "")
         {
-            chk_itemtype.Checked = true;
-            for (int i = 0; i < cbl_itemtype.Items.Count; i++)
+            chk_pop2itemtyp.Checked = true;
+            for (int i = 0; i < chklst_pop2itemtyp.Items.Count; i++)
             {
-                if (cbl_itemtype.Items[i].Selected == true)
+                if (chklst_pop2itemtyp.Items[i].Selected == true)
                 {
                     if (txt_itemname3.Text == "--Select--")
                     {
                         txt_itemname3.Text = "";
-                        lbl_itemname1.Text = cbl_itemtype.Items[i].Text;
+                        lbl_itemname1.Text = chklst_pop2itemtyp.Items[i].Text;
                     }
-                    if (lbl_itemname1.Text == cbl_itemtype.Items[i].Text)
+                    if (lbl_itemname1.Text == chklst_pop2itemtyp.Items[i].Text)
                     {
-                        txt_itemname3.Text = cbl_itemtype.SelectedItem.Text;
+                        txt_itemname3.Text = chklst_pop2itemtyp.SelectedItem.Text;
                     }
                     else
                     {
                         txt_itemname3.Text = "CheckBoxList";
                     }
-                    chk_itemtype.Text = "Deselect All";
+                    chk_pop2itemtyp.Text = "Deselect All";
                 }
             }
         }
-        if (cbl_itemtype.SelectedValue == "")
+        if (chklst_pop2itemtyp.SelectedValue == "")
         {
             txt_itemname3.Text = "--Select--";
         }
@@ -353,16 +360,16 @@ public partial class HM_Expanses : System.Web.UI.Page
             lselecthostel.Add("itemheaderfk", txt_itemheader3.Text);
             ds = dacces2.select_method("hm_insertexpance", lselecthostel, "sp");
             expensefk = dacces2.GetFunction("select max(expensePK)from hm_expanses");
-            for (int i = 0; i < cbl_itemtype.Items.Count; i++)
+            for (int i = 0; i < chklst_pop2itemtyp.Items.Count; i++)
             {
-                if (cbl_itemtype.Items[i].Selected == true)
+                if (chklst_pop2itemtyp.Items[i].Selected == true)
                 {
                     string itemcode = "";
-                    itemcode = cbl_itemtype.Items[i].Value;
+                    itemcode = chklst_pop2itemtyp.Items[i].Value;
                     lselecthostel.Clear();
                     lselecthostel.Add("hostelcode", Session["HostelCode"]);
                     lselecthostel.Add("itmcode", itemcode);
-                    dt_items = dacces2.select_method("hm_itemdetails", lselecthostel, "sp");
+                    dt_items = dacces2.select_method("hm_itemdetails", lselecthostel, "sp").Tables[0];
                     if (dt_items.Rows.Count > 0)
                     {
                         lselecthostel.Clear();
@@ -402,8 +409,8 @@ public partial class HM_Expanses : System.Web.UI.Page
         txt_subheadername.Enabled = true;
         cbl_subheadername.Enabled = true;
         txt_itemname3.Enabled = true;
-        cbl_itemtype.Enabled = true;
-        chk_itemtype.Enabled = true;
+        chklst_pop2itemtyp.Enabled = true;
+        chk_pop2itemtyp.Enabled = true;
         Name.Visible = false;
         btn_save.Visible = true;
         btn_exit.Visible = false;
@@ -421,8 +428,8 @@ public partial class HM_Expanses : System.Web.UI.Page
         cbl_subheadername.ClearSelection();
         cb_subheadername.Checked = false;
         txt_itemname3.Text = "--Select--";
-        chk_itemtype.Checked = false;
-        cbl_itemtype.ClearSelection();
+        chk_pop2itemtyp.Checked = false;
+        chklst_pop2itemtyp.ClearSelection();
     }
 
     protected void btn_delete_Click(object sender, EventArgs e)
@@ -462,11 +469,11 @@ public partial class HM_Expanses : System.Web.UI.Page
                 subhdrname = subhdrname + ',' + txt_subheadername.Text.Split(',')[i];
             }
         }
-        for (int i = 0; i < cbl_itemtype.Items.Count; i++)
+        for (int i = 0; i < chklst_pop2itemtyp.Items.Count; i++)
         {
-            if (cbl_itemtype.Items[i].Selected == true)
+            if (chklst_pop2itemtyp.Items[i].Selected == true)
             {
-                stritemname = cbl_itemtype.Items[i].Text;
+                stritemname = chklst_pop2itemtyp.Items[i].Text;
             }
         }
 
@@ -477,15 +484,22 @@ public partial class HM_Expanses : System.Web.UI.Page
         txt_subheadername.Enabled = false;
         cbl_subheadername.Enabled = false;
         txt_itemname3.Enabled = false;
-        cbl_itemtype.Enabled = false;
-        chk_itemtype.Enabled = false;
+        chklst_pop2itemtyp.Enabled = false;
+        chk_pop2itemtyp.Enabled = false;
         Name.Visible = true;
         Name.Text = +gridexpense.Rows.Count + " Records Found";
     }
 
     protected void btn_exit_Click(object sender, EventArgs e)
     {
-        Response.Redirect("~/hostelmod/StudMessMasterSettingSideMaster.aspx");
+        try
+        {
+            Response.Redirect("HM_Mess_expanse_details.aspx");
+        }
+        catch
+        {
+            Response.Redirect("~/hostelmod/StudMessMasterSettingSideMaster.aspx");
+        }
     }
 
 
@@ -531,9 +545,9 @@ public partial class HM_Expanses : System.Web.UI.Page
 
 
                     txt_itemname3.Text = datasetarreval.Tables[0].Rows[count]["AppliedItemsMasterFK"].ToString();
-                    if (cbl_itemtype.Items.FindByValue(txt_itemname3.Text) != null)
+                    if (chklst_pop2itemtyp.Items.FindByValue(txt_itemname3.Text) != null)
                     {
-                        cbl_itemtype.SelectedValue = cbl_itemtype.Items.FindByValue(txt_itemname3.Text).Value;
+                        chklst_pop2itemtyp.SelectedValue = chklst_pop2itemtyp.Items.FindByValue(txt_itemname3.Text).Value;
                     }
                     dt_header.Clear();
                     dt_header.Columns.Add("Header");
@@ -639,14 +653,14 @@ public partial class HM_Expanses : System.Web.UI.Page
                         lselecthostel.Clear();
                         lselecthostel.Add("HostelCode", Session["HostelCode"]);
                         lselecthostel.Add("subheadercode", subhdrcode);
-                        dt_items = dacces2.select_method("hm_expItemNames", lselecthostel, "sp");
-                        for (int i = 0; i < cbl_itemtype.Items.Count; i++)
+                        dt_items = dacces2.select_method("hm_expItemNames", lselecthostel, "sp").Tables[0];
+                        for (int i = 0; i < chklst_pop2itemtyp.Items.Count; i++)
                         {
                             for (int j = 0; j < dt_items.Rows.Count; j++)
                             {
 
 
-                                if (cbl_itemtype.Items[i].Value == dt_items.Rows[j]["ItemCode"].ToString())
+                                if (chklst_pop2itemtyp.Items[i].Value == dt_items.Rows[j]["ItemCode"].ToString())
 
 
                                     if (dt_items.Rows.Count == i)
@@ -657,23 +671,23 @@ public partial class HM_Expanses : System.Web.UI.Page
                         }
                     }
 
-                    ListItem gtruppop3 = cbl_itemtype.Items.FindByText(txt_itemname3.Text);
+                    ListItem gtruppop3 = chklst_pop2itemtyp.Items.FindByText(txt_itemname3.Text);
 
                     if (gtruppop3 != null)
                     {
-                        cbl_itemtype.ClearSelection();
+                        chklst_pop2itemtyp.ClearSelection();
                         gtruppop3.Selected = true;
-                        chk_itemtype.Text = "Select All";
-                        chk_itemtype.Checked = false;
+                        chk_pop2itemtyp.Text = "Select All";
+                        chk_pop2itemtyp.Checked = false;
 
-                        if (cbl_itemtype.SelectedValue != "")
+                        if (chklst_pop2itemtyp.SelectedValue != "")
                         {
-                            for (int i = 0; i < cbl_itemtype.Items.Count; i++)
+                            for (int i = 0; i < chklst_pop2itemtyp.Items.Count; i++)
                             {
-                                if (cbl_itemtype.Items[i].Selected == true)
+                                if (chklst_pop2itemtyp.Items[i].Selected == true)
                                 {
-                                    txt_itemname3.Text = cbl_itemtype.Items[i].Text;
-                                    lbl_itemname1.Text = cbl_itemtype.Items[i].Text;
+                                    txt_itemname3.Text = chklst_pop2itemtyp.Items[i].Text;
+                                    lbl_itemname1.Text = chklst_pop2itemtyp.Items[i].Text;
                                 }
                             }
 
@@ -693,8 +707,8 @@ public partial class HM_Expanses : System.Web.UI.Page
                     txt_subheadername.Enabled = false;
                     cbl_subheadername.Enabled = false;
                     txt_itemname3.Enabled = false;
-                    cbl_itemtype.Enabled = false;
-                    chk_itemtype.Enabled = false;
+                    chklst_pop2itemtyp.Enabled = false;
+                    chk_pop2itemtyp.Enabled = false;
                 }
                 else
                 {
@@ -737,8 +751,8 @@ public partial class HM_Expanses : System.Web.UI.Page
         cb_subheadername.Visible = false;
         cbl_subheadername.Visible = false;
         txt_subheadername.Visible = false;
-        cbl_itemtype.Visible = false;
-        chk_itemtype.Visible = false;
+        chklst_pop2itemtyp.Visible = false;
+        chk_pop2itemtyp.Visible = false;
         txt_itemname3.Visible = false;
         Name.Visible = true;
         btnprintmaster.Visible = true;
@@ -767,8 +781,8 @@ public partial class HM_Expanses : System.Web.UI.Page
         cbl_subheadername.ClearSelection();
         cb_subheadername.Checked = false;
         txt_subheadername.Text = "--select--";
-        cbl_itemtype.ClearSelection();
-        chk_itemtype.Checked = false;
+        chklst_pop2itemtyp.ClearSelection();
+        chk_pop2itemtyp.Checked = false;
         txt_itemname3.Text = "--select--";
     }
     public void expensefrequency()
@@ -806,6 +820,13 @@ public partial class HM_Expanses : System.Web.UI.Page
         }
     }
 
+
+    public DataSet dt(int rowc, int cellc, int mode, string mde)
+    {
+        lselecthostel.Clear();
+        lselecthostel.Add("hostelname", Session["HostelName"]);
+        return dacces2.select_method("hm_expenselist", lselecthostel, "sp");
+    }
 
     public void finyeardate(int rowc, int cellc, int mode, string mde)
     {
@@ -1142,8 +1163,8 @@ public partial class HM_Expanses : System.Web.UI.Page
         cb_subheadername.Visible = false;
         cbl_subheadername.Visible = false;
         txt_subheadername.Visible = false;
-        cbl_itemtype.Visible = false;
-        chk_itemtype.Visible = false;
+        chklst_pop2itemtyp.Visible = false;
+        chk_pop2itemtyp.Visible = false;
         txt_itemname3.Visible = false;
         lbl_selectitem3.Visible = false;
         lbl_itemheader3.Visible = false;
@@ -1171,8 +1192,8 @@ public partial class HM_Expanses : System.Web.UI.Page
         cb_subheadername.Visible = false;
         cbl_subheadername.Visible = false;
         txt_subheadername.Visible = false;
-        cbl_itemtype.Visible = false;
-        chk_itemtype.Visible = false;
+        chklst_pop2itemtyp.Visible = false;
+        chk_pop2itemtyp.Visible = false;
         txt_itemname3.Visible = false;
         test();
         btn_exit.Visible = true;

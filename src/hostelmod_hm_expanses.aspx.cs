@@ -19,23 +19,9 @@ using System.Management;
     public partial class HM_Expanses : System.Web.UI.Page
     {
         DAccess2 da = new DAccess2();
-        protected void Page_Load(object sender, EventArgs e)
-        {
-            if (!IsPostBack)
-            {
-                lbl_messdefaultGym_lbl_spd1_1(1, 1);
-                lbl_messdefaultGym_lbl_spd1_2(1, 4);
-
-                lbl_postmessname(1, 1);
-                lbl_todaydate(1, 2);
-
-
-            }
-
-        }
         public void lbl_messdefaultGym_lbl_spd1_1(int a, int b)
         {
-            da.Messname(lbl_messdefaultGym, "Name", "MessID", "");
+            da.Messname(Cblmess, "Name", "MessID", "");
         }
         public void lbl_messdefaultGym_lbl_spd1_2(int a, int b)
         {
@@ -44,9 +30,9 @@ using System.Management;
 
         public void lbl_postmessname(int a, int b)
         {
-            da.Messname(drp_messname, "Name", "MessID", "");
+            da.Messname(ddl_messname, "Name", "MessID", "");
         }
-        public void lbl_todaydate(int a, int b)
+        public void lbl_todaydate_txt_todaydate(int a, int b)
         {
             da.Messset(txt_todaydate, "");
         }
@@ -66,7 +52,7 @@ using System.Management;
         {
             try
             {
-                string messname = drp_messname.SelectedItem.ToString();
+                string messname = ddl_messname.SelectedItem.ToString();
 
 
                 for (int i = 0; i < spditemname.Sheets[0].Rows.Count; i++)
@@ -101,15 +87,15 @@ using System.Management;
             catch { }
         }
 
-
-        protected void btn_exit_Click(object sender, EventArgs e)
+        protected void rdb_commonwise_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                Response.Redirect("HM_Mess_expanse_details.aspx");
-            }
-            catch
-            {
-            }
+            commontable.Visible = rdb_commonwise.Checked;
+            messwisetabel.Visible = !rdb_commonwise.Checked;
+        }
+
+        protected void rdb_messwise_CheckedChanged(object sender, EventArgs e)
+        {
+            messwisetabel.Visible = rdb_messwise.Checked;
+            commontable.Visible = !rdb_messwise.Checked;
         }
     }

@@ -8,6 +8,72 @@ namespace ASP {
     ///</summary>
     public partial class hostelmod_hm_expanses_aspx : global::HM_Expanses, global::System.Web.IHttpHandler {
         
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        private static object @__fileDependencies;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public hostelmod_hm_expanses_aspx() {
+            this.AppRelativeVirtualPath = "~/HostelMod/HM_Expanses.aspx";
+            if ((global::ASP.hostelmod_hm_expanses_aspx.@__initialized == false)) {
+                global::ASP.hostelmod_hm_expanses_aspx.@__stringResource = this.ReadStringResource();
+                string[] dependencies;
+                dependencies = new string[6];
+                dependencies[0] = "~/HostelMod/HM_Expanses.aspx";
+                dependencies[1] = "~/HostelMod/hostelsite.master";
+                dependencies[2] = "~/HostelMod/hostelsite.master.cs";
+                dependencies[3] = "~/HostelMod/HM_Expanses.aspx.cs";
+                dependencies[4] = "~/Usercontrols/PrintMaster.ascx";
+                dependencies[5] = "~/Usercontrols/PrintMaster.ascx.cs";
+                global::ASP.hostelmod_hm_expanses_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.hostelmod_hm_expanses_aspx.@__initialized = true;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.ScriptManager @__BuildControlScriptManager1() {
+            global::System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new global::System.Web.UI.ScriptManager();
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton @__BuildControlrdb_commonwise() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.rdb_commonwise = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "rdb_commonwise";
+            @__ctrl.Text = "Common Wise";
+            @__ctrl.GroupName = "expensewise";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new System.EventHandler(this.rdb_commonwise_CheckedChanged);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton @__BuildControlrdb_messwise() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.rdb_messwise = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "rdb_messwise";
+            @__ctrl.Text = "Mess Wise";
+            @__ctrl.GroupName = "expensewise";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new System.EventHandler(this.rdb_messwise_CheckedChanged);
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Builds the inner box of the delete confirmation: a message label with yes and no buttons
         /// below it, laid out by literal table markup.
@@ -200,7 +266,7 @@ namespace ASP {
             #line default
             #line hidden
             @__parser.AddParsedSubObject(@__ctrl16);
-            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl17 = this.__BuildControlpop_mess();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl17 = this.BuildControlpop_mess();
             
             #line default
             #line hidden

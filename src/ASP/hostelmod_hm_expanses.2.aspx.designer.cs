@@ -51,24 +51,6 @@ using System.Management;
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl popwindow;
 
         /// <summary>
-        /// ImageButton3 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.ImageButton ImageButton3;
-
-        /// <summary>
-        /// Label1 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label Label1;
-
-        /// <summary>
         /// lbl_mess1 control.
         /// </summary>
         /// <remarks>
@@ -76,15 +58,6 @@ using System.Management;
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
         protected global::System.Web.UI.WebControls.Label lbl_mess1;
-
-        /// <summary>
-        /// ddl_messname control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.DropDownList ddl_messname;
 
         /// <summary>
         /// lbl_messtodate1 control.
@@ -113,32 +86,6 @@ using System.Management;
         /// </remarks>
         protected global::AjaxControlToolkit.CalendarExtender CalendarExtender6;
 
-        /// <summary>
-        /// lbl_messitemname control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbl_messitemname;
-
-        /// <summary>
-        /// txt_messitemname control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txt_messitemname;
-
-        /// <summary>
-        /// qmark1 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Button qmark1;
     }
 
 namespace ASP

@@ -35,6 +35,70 @@ namespace ASP
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control5()
+        {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control6()
+        {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control8()
+        {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control9()
+        {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control11()
+        {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control12()
+        {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control14()
+        {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control15()
+        {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control3()
         {
             global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;

@@ -13,9 +13,9 @@ namespace ASP
         private void BuildQuantityItem(Control container)
         {
             container.Controls.Add(new LiteralControl("\r\n                                                    "));
-            container.Controls.Add(BuildQuantityTextBox());
+            container.Controls.Add(__BuildControl__control98());
             container.Controls.Add(new LiteralControl("\r\n                                                    "));
-            container.Controls.Add(BuildQuantityFilter());
+            container.Controls.Add(__BuildControl__control99());
             container.Controls.Add(new LiteralControl("\r\n                                                "));
         }
 
@@ -73,12 +73,12 @@ namespace ASP
 
         private void BuildSelectdptGridColumns(DataControlFieldCollection columns)
         {
-            columns.Add(BuildSelectdptGridField1());
-            columns.Add(BuildSelectdptGridField2());
-            columns.Add(BuildSelectdptGridField3());
-            columns.Add(BuildSelectdptGridField4());
-            columns.Add(BuildSelectdptGridField5());
-            columns.Add(BuildSelectdptGridField6());
+            columns.Add(__BuildControl__control72());
+            columns.Add(__BuildControl__control76());
+            columns.Add(__BuildControl__control80());
+            columns.Add(__BuildControl__control84());
+            columns.Add(__BuildControl__control88());
+            columns.Add(__BuildControl__control92());
             columns.Add(BuildQuantityField());
             columns.Add(BuildRpuField());
         }
@@ -133,25 +133,25 @@ namespace ASP
             div.Attributes["style"] = "height: 40em; z-index: 1000;\r\n                    width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 100px;\r\n                    left: 0;";
             ControlCollection controls = div.Controls;
             controls.Add(new LiteralControl("\r\n                    "));
-            controls.Add(BuildControlImageButton3());
+            controls.Add(__BuildControlImageButton3());
             controls.Add(CreateResourceBasedLiteralControl(2086, 289, true));
-            controls.Add(BuildControlLabel1());
+            controls.Add(__BuildControlLabel1());
             controls.Add(CreateResourceBasedLiteralControl(2375, 388, true));
-            controls.Add(BuildControllbl_mess1());
+            controls.Add(__BuildControllbl_mess1());
             controls.Add(new LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-            controls.Add(BuildControlddl_messname());
+            controls.Add(__BuildControlddl_messname());
             controls.Add(CreateResourceBasedLiteralControl(2763, 522, true));
-            controls.Add(BuildControllbl_messtodate1());
+            controls.Add(__BuildControllbl_messtodate1());
             controls.Add(new LiteralControl("\r\n                                        "));
-            controls.Add(BuildControltxt_messtodate1());
+            controls.Add(__BuildControltxt_messtodate1());
             controls.Add(new LiteralControl("\r\n                                        "));
-            controls.Add(BuildControlCalendarExtender6());
+            controls.Add(__BuildControlCalendarExtender6());
             controls.Add(new LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                                <tr>\r\n                                    <td>\r\n                                        "));
-            controls.Add(BuildControllbl_messitemname());
+            controls.Add(__BuildControllbl_messitemname());
             controls.Add(new LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-            controls.Add(BuildControltxt_messitemname());
+            controls.Add(__BuildControltxt_messitemname());
             controls.Add(new LiteralControl("\r\n                                        "));
-            controls.Add(BuildControlqmark1());
+            controls.Add(__BuildControlqmark1());
             controls.Add(CreateResourceBasedLiteralControl(3285, 271, true));
             controls.Add(BuildControlSelectdptGrid());
             controls.Add(CreateResourceBasedLiteralControl(3556, 282, true));

@@ -3,11 +3,11 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control108(System.Web.UI.WebControls.ListItemCollection __ctrl) {
             System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control109();
+            __ctrl1 = this.BuildItemNameListItem();
             __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control110();
+            __ctrl1 = this.BuildItemCodeListItem();
             __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control111();
+            __ctrl1 = this.BuildItemHeaderListItem();
             __ctrl.Add(__ctrl1);
         }
         
