@@ -34,7 +34,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     #region Page Load
     protected void Page_Load(object sender, EventArgs e)
     {
-        Page.Form.DefaultButton = gridexpense.UniqueID;
+        Page.Form.DefaultButton = btn_search.UniqueID;
         if (Session["UserName"] == null && Session["Role"] == null)
         {
             Response.Redirect("~/Default.aspx");
@@ -44,6 +44,8 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
             header();
             subheader();
             items();
+            hostellist();
+            test();
             lbl_messdefaultGym_lbl_spd1_1(1, 1);
             lbl_messdefaultGym_lbl_spd1_2(1, 4);
 
@@ -52,6 +54,15 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         }
     }
     #endregion
+
+    public void hostellist()
+    {
+        ddl_hostellist.DataSource = dacces2.select_method("select DeptCode, DeptName from hm_adddept order by DeptName", lselecthostel, "Text");
+        ddl_hostellist.DataTextField = "DeptName";
+        ddl_hostellist.DataValueField = "DeptCode";
+        ddl_hostellist.DataBind();
+        ddl_hostellist.Items.Insert(0, new ListItem("Select", "0"));
+    }
 
     public void header()
     {
@@ -233,6 +244,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         {
             txt_subheadername.Text = "--Select--";
         }
+        items();
     }
 
     public void items()
@@ -300,9 +312,9 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                     if (txt_itemname3.Text == "--Select--")
                     {
                         txt_itemname3.Text = "";
-                        lbl_itemname1.Text = chklst_pop2itemtyp.Items[i].Text;
+                        lbl_itemtype3.Text = chklst_pop2itemtyp.Items[i].Text;
                     }
-                    if (lbl_itemname1.Text == chklst_pop2itemtyp.Items[i].Text)
+                    if (lbl_itemtype3.Text == chklst_pop2itemtyp.Items[i].Text)
                     {
                         txt_itemname3.Text = chklst_pop2itemtyp.SelectedItem.Text;
                     }
@@ -348,7 +360,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     }
     protected void btn_save_click(object sender, EventArgs e)
     {
-        txt_filter.Text = "";
+        txtsearchbox.Text = "";
         lbl_err.Visible = false;
         if (isvalid())
         {
@@ -395,6 +407,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
 
     protected void btn_add_Click(object sender, EventArgs e)
     {
+        pop_add.Visible = true;
         lbl_err.Visible = false;
         txt_expance.Visible = true;
         lbl_expance.Visible = true;
@@ -509,6 +522,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         lbl_err.Text = "";
         if (gridexpense.Rows.Count > 0)
         {
+            pop_add.Visible = true;
             btn_save.Visible = false;
             btn_exit.Visible = false;
             btn_editquit.Visible = false;
@@ -687,7 +701,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                                 if (chklst_pop2itemtyp.Items[i].Selected == true)
                                 {
                                     txt_itemname3.Text = chklst_pop2itemtyp.Items[i].Text;
-                                    lbl_itemname1.Text = chklst_pop2itemtyp.Items[i].Text;
+                                    lbl_itemtype3.Text = chklst_pop2itemtyp.Items[i].Text;
                                 }
                             }
 
@@ -766,7 +780,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         lbl_selectitem3.Visible = false;
         lbl_itemheader3.Visible = false;
         lbl_subheadername.Visible = false;
-        lbl_itemtype.Visible = false;
+        lbl_itemtype3.Visible = false;
         Name.Text = "";
         Name.Text = +gridexpense.Rows.Count + " Records Found";
         test();
@@ -893,6 +907,11 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
 
     }
     #region for seach text box Search
+
+    protected void btn_search_Click(object sender, EventArgs e)
+    {
+        fnds();
+    }
 
 
     protected void fnds()
@@ -1169,10 +1188,10 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         lbl_selectitem3.Visible = false;
         lbl_itemheader3.Visible = false;
         lbl_subheadername.Visible = false;
-        lbl_itemtype.Visible = false;
-        lblmessname.Visible = false;
+        lbl_itemtype3.Visible = false;
+        lbl_mess1.Visible = false;
         ddl_messname.Visible = false;
-        lblmessname.Visible = false;
+        lbl_mess1.Visible = false;
         btn_messsave.Visible = false;
         btn_messexit.Visible = false;
         ImageButton1.Visible = false;
@@ -1236,6 +1255,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     {
         gridexpense.AllowPaging = false;
         gridexpense.AllowSorting = false;
+        test();
         if (ds.Tables.Count > 0)
         {
             if (ds.Tables[0].Rows.Count > 0)

@@ -64,6 +64,7 @@ public partial class HM_Expanses
 
     protected void itemlookup_Click(object sender, EventArgs e)
     {
+        pop_messitemlookup.Visible = true;
     }
 
     protected void selectedmenuchk(object sender, EventArgs e)

@@ -1945,33 +1945,6 @@ public partial class HM_Expanses {
     protected global::System.Web.UI.WebControls.Label lbl_errorsearch;
     
     /// <summary>
-    /// lbl_itemname1 control.
-    /// </summary>
-    /// <remarks>
-    /// Auto-generated field.
-    /// To modify move field declaration from designer file to code-behind file.
-    /// </remarks>
-    protected global::System.Web.UI.WebControls.Label lbl_itemname1;
-    
-    /// <summary>
-    /// lbl_itemtype control.
-    /// </summary>
-    /// <remarks>
-    /// Auto-generated field.
-    /// To modify move field declaration from designer file to code-behind file.
-    /// </remarks>
-    protected global::System.Web.UI.WebControls.Label lbl_itemtype;
-    
-    /// <summary>
-    /// lblmessname control.
-    /// </summary>
-    /// <remarks>
-    /// Auto-generated field.
-    /// To modify move field declaration from designer file to code-behind file.
-    /// </remarks>
-    protected global::System.Web.UI.WebControls.Label lblmessname;
-    
-    /// <summary>
     /// lnk_finyear control.
     /// </summary>
     /// <remarks>
@@ -2062,15 +2035,6 @@ public partial class HM_Expanses {
     protected global::System.Web.UI.WebControls.TextBox txtsearchbox;
     
     /// <summary>
-    /// txt_filter control.
-    /// </summary>
-    /// <remarks>
-    /// Auto-generated field.
-    /// To modify move field declaration from designer file to code-behind file.
-    /// </remarks>
-    protected global::System.Web.UI.WebControls.TextBox txt_filter;
-    
-    /// <summary>
     /// pop_add control.
     /// </summary>
     /// <remarks>
@@ -2114,4 +2078,13 @@ public partial class HM_Expanses {
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.WebControls.RadioButton rdb_messwise;
+    
+    /// <summary>
+    /// btn_search control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.Button btn_search;
 }

@@ -55,9 +55,13 @@ create function hm_expSubheader(hostelcode text, headercode text) returns table(
   select s.subHeaderPK, s.subHeaderName from HM_SubHeader s join HM_HeaderMaster h on h.HeaderPK = s.HeaderFK
   where h.HostelCode = hm_expSubheader.hostelcode and s.HeaderFK = any(string_to_array(headercode, ''',''')) order by s.subHeaderName $$;
 
--- Item use recorded per mess and date -------------------------------------------------------------
+-- Expenses: a definition (name, code, item header and its item columns) or an item use of a mess on a date
 create table HM_Expanses (
-  ExpansesPK serial primary key,
+  expensePK serial primary key,
+  HostelCode text references hm_adddept(DeptCode),
+  ExpenseName text,
+  ExpenseCode text,
+  AppliedItemsHeaderFK text,
   ExpansesDate timestamp,
   ExpansesTime text,
   MessName text,
@@ -66,12 +70,46 @@ create table HM_Expanses (
   Quantity text,
   AvlQty text
 );
+create table hm_expensecolumns (
+  expensecolumnsPK serial primary key,
+  expensecolumnsFK integer references HM_Expanses(expensePK) on delete cascade,
+  ItemCode text,
+  Code text,
+  ColumnOrder integer,
+  Name text
+);
+
+-- itemheaderfk is the chosen header as the page shows it (its key).
+create function hm_insertexpance(hostelcode text, expname text, expcode text, itemheaderfk text) returns void language sql as $$
+  insert into HM_Expanses(HostelCode, ExpenseName, ExpenseCode, AppliedItemsHeaderFK) values (hostelcode, expname, expcode, itemheaderfk) $$;
+create function insertexpensecolumns(expensecolumnsFK text, itemcode text, code text, columnorder text, name text) returns void language sql as $$
+  insert into hm_expensecolumns(expensecolumnsFK, ItemCode, Code, ColumnOrder, Name)
+  values (expensecolumnsFK::integer, itemcode, code, columnorder::integer, name) $$;
+create function hm_itemdetails(hostelcode text, itmcode text) returns table(ItemCode text, ItemName text, ItemMeasure text) language sql as $$
+  select i.ItemCode, i.ItemName, i.ItemMeasure from HM_itemMaster i where i.HostelCode = hm_itemdetails.hostelcode and i.ItemCode = itmcode $$;
+-- subheadercode holds the subheader keys as a T-SQL IN list without its first and last quote.
+create function hm_expItemNames(hostelcode text, subheadercode text) returns table(ItemCode text, ItemName text) language sql as $$
+  select i.ItemCode, i.ItemName from HM_itemMaster i
+  where i.HostelCode = hm_expItemNames.hostelcode and i.subHeaderFK = any(string_to_array(trim(both '''' from subheadercode), ''',''')) $$;
+-- Defined expenses with the subheader and item of their first item column.
+create view hm_expensedefinitions as
+  select e.expensePK, d.DeptName as HostelName, e.ExpenseName, e.ExpenseCode, e.AppliedItemsHeaderFK,
+         i.subHeaderFK as AppliedItemsSubHeaderFK, c.ItemCode as AppliedItemsMasterFK
+  from HM_Expanses e join hm_adddept d on d.DeptCode = e.HostelCode
+  left join lateral (select * from hm_expensecolumns c where c.expensecolumnsFK = e.expensePK order by c.expensecolumnsPK limit 1) c on true
+  left join HM_itemMaster i on i.ItemCode = c.ItemCode and i.HostelCode = e.HostelCode
+  where e.ExpenseName is not null;
+create function hm_expenselist(hostelname text) returns setof hm_expensedefinitions language sql as $$
+  select * from hm_expensedefinitions x where x.HostelName = hm_expenselist.hostelname order by x.expensePK $$;
+create function hm_expanse(hostelname text) returns setof hm_expensedefinitions language sql as $$
+  select * from hm_expensedefinitions x order by x.expensePK $$;
 
 -- Sample master data --------------------------------------------------------------------------------
 insert into hm_adddept(DeptCode, DeptName, fromdate) values ('1', 'Boys Hostel', '2020-01-01'), ('2', 'Girls Hostel', '2020-01-01');
 insert into HM_MessMaster(Name, HostelCode) values ('Main Mess', '1'), ('Annexe Mess', '1'), ('Girls Mess', '2');
-insert into HM_HeaderMaster values ('H1', 'Provisions', '1'), ('H2', 'Vegetables', '1'), ('H3', 'Provisions', '2');
-insert into HM_SubHeader values ('S1', 'Grains', 'H1'), ('S2', 'Oils', 'H1'), ('S3', 'Leafy', 'H2'), ('S4', 'Grains', 'H3');
+-- The pages show header and subheader names and look them up by what they show: the names are the keys.
+insert into HM_HeaderMaster values ('Provisions', 'Provisions', '1'), ('Vegetables', 'Vegetables', '1'), ('Groceries', 'Groceries', '2');
+insert into HM_SubHeader values ('Grains', 'Grains', 'Provisions'), ('Oils', 'Oils', 'Provisions'), ('Leafy', 'Leafy', 'Vegetables'), ('Cereals', 'Cereals', 'Groceries');
 insert into HM_itemMaster(ItemCode, ItemName, ItemMeasure, HostelCode, subHeaderFK) values
-  ('I001', 'Rice', 'Kg', '1', 'S1'), ('I002', 'Wheat', 'Kg', '1', 'S1'), ('I003', 'Sunflower Oil', 'Litre', '1', 'S2'),
-  ('I004', 'Spinach', 'Kg', '1', 'S3'), ('I005', 'Rice', 'Kg', '2', 'S4');
+  ('I001', 'Rice', 'Kg', '1', 'Grains'), ('I002', 'Wheat', 'Kg', '1', 'Grains'), ('I003', 'Sunflower Oil', 'Litre', '1', 'Oils'),
+  ('I004', 'Spinach', 'Kg', '1', 'Leafy'), ('I005', 'Rice', 'Kg', '2', 'Cereals');

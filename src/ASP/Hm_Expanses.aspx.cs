@@ -296,6 +296,8 @@ namespace ASP {
             #line default
             #line hidden
             @__parser.AddParsedSubObject(@__ctrl22);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl23 = this.__BuildControlpop_def();
+            @__parser.AddParsedSubObject(@__ctrl23);
             // After this call, rendering goes through __RenderContent2 instead of the default
             // child rendering, so the added controls appear only where that method renders them.
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__RenderContent2));
@@ -590,6 +592,8 @@ namespace ASP {
             
             #line default
             #line hidden
+            // Controls[22] is the expense definitions view.
+            parameterContainer.Controls[22].RenderControl(@__w);
             @__w.Write("\r\n        </form>\r\n    </body>\r\n    </html>\r\n");
         }
         
