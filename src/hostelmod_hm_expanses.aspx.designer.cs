@@ -2087,4 +2087,13 @@ public partial class HM_Expanses {
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.WebControls.Button btn_search;
+    
+    /// <summary>
+    /// pop_messitemlookup control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl pop_messitemlookup;
 }

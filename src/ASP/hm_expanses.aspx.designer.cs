@@ -47,13 +47,6 @@ namespace ASP {
         /// </remarks>
         protected global::System.Web.UI.WebControls.Button btn_conexist4;
 
-        /// <summary>
-        /// pop_messitemlookup control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl pop_messitemlookup;
         
         /// <summary>
         /// lblalerterr control.

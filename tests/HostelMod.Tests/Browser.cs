@@ -82,9 +82,7 @@ namespace HostelMod.Tests
         /// <summary>The full form name of the control whose id ends with the given id.</summary>
         public string NameOf(string id)
         {
-            Match m = Regex.Match(Html, @"<(?:input|select|textarea)\b[^>]*\sid=""(?:[\w]*_)?" + id + @"""[^>]*>", RegexOptions.IgnoreCase);
-            if (!m.Success) throw new InvalidOperationException("no control " + id + " on " + Url);
-            return Attr(m.Value, "name");
+            return Attr(Tag(id), "name");
         }
 
         /// <summary>The id of the element rendered for the control, as its ClientID.</summary>
@@ -99,11 +97,19 @@ namespace HostelMod.Tests
             return this;
         }
 
+        /// <summary>Ticks or clears a check box, or picks a radio button.</summary>
         public Browser Tick(string id, bool on = true)
         {
             string name = NameOf(id);
-            if (on) fields[name] = "on"; else fields.Remove(name);
+            if (on) fields[name] = Attr(Tag(id), "value") ?? "on"; else fields.Remove(name);
             return this;
+        }
+
+        string Tag(string id)
+        {
+            Match m = Regex.Match(Html, @"<(?:input|select|textarea)\b[^>]*\sid=""(?:[\w]*_)?" + id + @"""[^>]*>", RegexOptions.IgnoreCase);
+            if (!m.Success) throw new InvalidOperationException("no control " + id + " on " + Url);
+            return m.Value;
         }
 
         /// <summary>Clicks a submit button (or an image button) by id.</summary>
@@ -130,7 +136,8 @@ namespace HostelMod.Tests
         /// <summary>Raises the auto-post-back of the control with the given id.</summary>
         public Browser Change(string id)
         {
-            return PostBack(NameOf(id));
+            Match m = Regex.Match(HttpUtility.HtmlDecode(Tag(id)), @"__doPostBack\(\\?'([^'\\]+)");
+            return PostBack(m.Success ? m.Groups[1].Value : NameOf(id));
         }
 
         Browser Post(Dictionary<string, string> post)
