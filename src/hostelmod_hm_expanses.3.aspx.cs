@@ -6,6 +6,10 @@ using System.Web.UI.WebControls;
 
 public partial class HM_Expanses
 {
+    protected void btn_save_Click(object sender, EventArgs e)
+    {
+    }
+
     protected void btn_addnew_Click(object sender, EventArgs e)
     {
     }

@@ -14,10 +14,6 @@ public partial class HM_Expanses
     {
     }
 
-    protected void btn_messsave_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void btn_messexit_Click(object sender, EventArgs e)
     {
     }

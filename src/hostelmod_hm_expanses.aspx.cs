@@ -48,7 +48,7 @@ using System.Management;
 
 
 
-        protected void btn_save_Click(object sender, EventArgs e)
+        protected void btn_messsave_Click(object sender, EventArgs e)
         {
             try
             {
