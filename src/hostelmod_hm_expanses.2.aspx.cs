@@ -523,6 +523,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         if (gridexpense.Rows.Count > 0)
         {
             pop_add.Visible = true;
+            lbl_expance.Visible = txt_expance.Visible = lbl_expcode.Visible = txt_code.Visible = lbl_header.Visible = true;
             btn_save.Visible = false;
             btn_exit.Visible = false;
             btn_editquit.Visible = false;

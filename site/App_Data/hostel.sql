@@ -80,11 +80,12 @@ create table hm_expensecolumns (
 );
 
 -- itemheaderfk is the chosen header as the page shows it (its key).
-create function hm_insertexpance(hostelcode text, expname text, expcode text, itemheaderfk text) returns void language sql as $$
-  insert into HM_Expanses(HostelCode, ExpenseName, ExpenseCode, AppliedItemsHeaderFK) values (hostelcode, expname, expcode, itemheaderfk) $$;
-create function insertexpensecolumns(expensecolumnsFK text, itemcode text, code text, columnorder text, name text) returns void language sql as $$
+create function hm_insertexpance(hostelcode text, expname text, expcode text, itemheaderfk text) returns integer language sql as $$
+  insert into HM_Expanses(HostelCode, ExpenseName, ExpenseCode, AppliedItemsHeaderFK) values (hostelcode, expname, expcode, itemheaderfk)
+  returning expensePK $$;
+create function insertexpensecolumns(expensecolumnsFK text, itemcode text, code text, columnorder text, name text) returns integer language sql as $$
   insert into hm_expensecolumns(expensecolumnsFK, ItemCode, Code, ColumnOrder, Name)
-  values (expensecolumnsFK::integer, itemcode, code, columnorder::integer, name) $$;
+  values (expensecolumnsFK::integer, itemcode, code, columnorder::integer, name) returning expensecolumnsPK $$;
 create function hm_itemdetails(hostelcode text, itmcode text) returns table(ItemCode text, ItemName text, ItemMeasure text) language sql as $$
   select i.ItemCode, i.ItemName, i.ItemMeasure from HM_itemMaster i where i.HostelCode = hm_itemdetails.hostelcode and i.ItemCode = itmcode $$;
 -- subheadercode holds the subheader keys as a T-SQL IN list without its first and last quote.

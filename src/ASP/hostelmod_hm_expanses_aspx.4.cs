@@ -152,7 +152,7 @@ namespace ASP {
             gridexpense.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             gridexpense.HeaderStyle.ForeColor = System.Drawing.Color.White;
             __BuildControl__control199(gridexpense.Columns);
-            gridexpense.RowCommand += new GridViewCommandEventHandler(gridexpense_cellclick);
+            gridexpense.SelectedIndexChanged += new System.EventHandler(gridexpense_cellclick);
             return gridexpense;
         }
 

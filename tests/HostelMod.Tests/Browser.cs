@@ -133,10 +133,12 @@ namespace HostelMod.Tests
             return Post(post);
         }
 
-        /// <summary>Raises the auto-post-back of the control with the given id.</summary>
+        /// <summary>Raises the auto-post-back of the control with the given id, or follows a post-back link.</summary>
         public Browser Change(string id)
         {
-            Match m = Regex.Match(HttpUtility.HtmlDecode(Tag(id)), @"__doPostBack\(\\?'([^'\\]+)");
+            Match tag = Regex.Match(Html, @"<\w+\b[^>]*\sid=""(?:[\w]*_)?" + id + @"""[^>]*>", RegexOptions.IgnoreCase);
+            if (!tag.Success) throw new InvalidOperationException("no control " + id + " on " + Url);
+            Match m = Regex.Match(HttpUtility.HtmlDecode(tag.Value), @"__doPostBack\(\\?'([^'\\]+)");
             return PostBack(m.Success ? m.Groups[1].Value : NameOf(id));
         }
 
