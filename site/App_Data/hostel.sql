@@ -75,3 +75,142 @@ insert into HM_SubHeader values ('S1', 'Grains', 'H1'), ('S2', 'Oils', 'H1'), ('
 insert into HM_itemMaster(ItemCode, ItemName, ItemMeasure, HostelCode, subHeaderFK) values
   ('I001', 'Rice', 'Kg', '1', 'S1'), ('I002', 'Wheat', 'Kg', '1', 'S1'), ('I003', 'Sunflower Oil', 'Litre', '1', 'S2'),
   ('I004', 'Spinach', 'Kg', '1', 'S3'), ('I005', 'Rice', 'Kg', '2', 'S4');
+
+-- Hostel admission (Hosteladmissionprocess.aspx) ---------------------------------------------------
+create table hm_college (college_code text primary key, collname text not null);
+create table hm_course (
+  course_id text primary key,
+  course_name text not null,
+  edu_level text not null,
+  college_code text references hm_college
+);
+create table hm_department (dept_code text primary key, dept_name text not null);
+create table hm_degree (
+  degree_code text primary key,
+  course_id text references hm_course,
+  dept_code text references hm_department
+);
+-- Religions (criteria 'relig') and communities ('comm'); priority orders the applicant list.
+create table hm_textval (
+  textcode text primary key,
+  textval text not null,
+  criteria text not null,
+  priority integer not null default 0
+);
+create table hm_building (building_code text primary key, building_name text not null, hostel_code text references hm_adddept(DeptCode));
+create table hm_floor (floor_code text primary key, floor_name text not null, building_code text references hm_building);
+create table hm_room (
+  room_code text primary key,
+  room_name text not null,
+  room_type text not null,
+  max_students integer not null,
+  room_cost numeric not null default 0,
+  floor_code text references hm_floor
+);
+create table hm_feeheader (header_pk text primary key, header_name text not null);
+create table hm_feeledger (ledger_pk text primary key, ledger_name text not null, header_fk text references hm_feeheader);
+-- status: 0 applied for the hostel, 1 shortlisted, 2 admitted (into room_code, stud_type 0 veg, 1 non veg), 3 rejected.
+create table hm_applicant (
+  app_no text primary key,
+  stud_name text not null,
+  college_code text references hm_college,
+  batch_year text not null,
+  degree_code text references hm_degree,
+  religion text references hm_textval,
+  community text references hm_textval,
+  securedmark numeric not null default 0,
+  noofattempts integer not null default 1,
+  cityp text not null default '',
+  status integer not null default 0,
+  room_code text references hm_room,
+  stud_type text
+);
+-- Fees allotted to applicants: the admission form fee at shortlisting, the room rent at admission.
+create table hm_feeallot (
+  allot_pk serial primary key,
+  app_no text references hm_applicant,
+  ledger_fk text references hm_feeledger,
+  fee_amount numeric not null,
+  allot_date timestamp not null default localtimestamp(0)
+);
+
+-- Rooms with their hostel and the number of students admitted into them.
+create view hm_roomview as
+  select r.*, f.floor_name, b.building_name, b.hostel_code, h.DeptName as hostel_name,
+    (select count(*) from hm_applicant a where a.room_code = r.room_code and a.status = 2)::integer as filled
+  from hm_room r join hm_floor f on f.floor_code = r.floor_code join hm_building b on b.building_code = f.building_code
+  join hm_adddept h on h.DeptCode = b.hostel_code;
+create view hm_applicantview as
+  select a.*, c.collname, k.course_name, k.edu_level, d.dept_name, r.textval as religion_name, r.priority as religion_priority,
+    m.textval as community_name, m.priority as community_priority, v.hostel_name, v.room_name
+  from hm_applicant a join hm_college c on c.college_code = a.college_code join hm_degree g on g.degree_code = a.degree_code
+  join hm_course k on k.course_id = g.course_id join hm_department d on d.dept_code = g.dept_code
+  left join hm_textval r on r.textcode = a.religion left join hm_textval m on m.textcode = a.community
+  left join hm_roomview v on v.room_code = a.room_code;
+
+-- Applicants of a college and batch with a status, in the degrees, religions and communities given (each a ',' joined
+-- list of codes), ordered by the page's order list: 0 religion, 1 community, 2 mark (highest first), 3 attempts, 4 state.
+create function hm_admapplicants(collegecode text, batchyear text, degreecodes text, religions text, communities text,
+  status text, orderby text) returns setof hm_applicantview language sql as $$
+  select * from hm_applicantview v
+  where v.college_code = collegecode and v.batch_year = batchyear and v.status = hm_admapplicants.status::integer
+    and v.degree_code = any(string_to_array(degreecodes, ',')) and v.religion = any(string_to_array(religions, ','))
+    and v.community = any(string_to_array(communities, ','))
+  order by case orderby when '0' then v.religion_priority when '1' then v.community_priority end,
+    case when orderby = '2' then v.securedmark end desc, case when orderby = '3' then v.noofattempts end,
+    case when orderby = '4' then v.cityp end, v.app_no $$;
+-- Rejects the applied applicants of the list; returns how many.
+create function hm_admreject(appnos text) returns integer language sql as $$
+  with r as (update hm_applicant set status = 3 where app_no = any(string_to_array(appnos, ',')) and status = 0 returning 1)
+  select count(*)::integer from r $$;
+-- Shortlists the applied applicants of the list, allotting each the admission form fee; returns how many.
+create function hm_admshortlist(appnos text, ledger text, amount text) returns integer language sql as $$
+  with s as (update hm_applicant set status = 1 where app_no = any(string_to_array(appnos, ',')) and status = 0 returning app_no),
+  f as (insert into hm_feeallot(app_no, ledger_fk, fee_amount) select app_no, ledger, amount::numeric from s)
+  select count(*)::integer from s $$;
+-- Admits the shortlisted applicants of the list into the room, allotting each the room rent when a ledger is given;
+-- returns how many, or -1 (admitting none) when the room has fewer free places than that.
+create function hm_admadmit(appnos text, room text, studtype text, ledger text, amount text) returns integer language plpgsql as $$
+declare n integer; free integer;
+begin
+  perform 1 from hm_room where room_code = room for update;
+  select max_students - filled into free from hm_roomview where room_code = room;
+  select count(*) into n from hm_applicant where app_no = any(string_to_array(appnos, ',')) and status = 1;
+  if free is null or n > free then return -1; end if;
+  with a as (update hm_applicant set status = 2, room_code = room, stud_type = studtype
+             where app_no = any(string_to_array(appnos, ',')) and status = 1 returning app_no)
+  insert into hm_feeallot(app_no, ledger_fk, fee_amount) select app_no, ledger, amount::numeric from a where ledger <> '';
+  return n;
+end $$;
+-- Rooms of a hostel with their occupancy; vacanttype 'Filled', 'Un Filled' or 'Partially Filled' keeps only those.
+create function hm_roomvacancy(hostelcode text, vacanttype text) returns setof hm_roomview language sql as $$
+  select * from hm_roomview r where r.hostel_code = hostelcode
+    and case vacanttype when 'Filled' then r.filled >= r.max_students when 'Un Filled' then r.filled = 0
+      when 'Partially Filled' then r.filled > 0 and r.filled < r.max_students else true end
+  order by r.building_name, r.floor_code, r.room_name $$;
+
+insert into hm_college values ('1', 'City College of Arts and Science');
+insert into hm_course values ('C1', 'B.Sc', 'UG', '1'), ('C2', 'B.Com', 'UG', '1'), ('C3', 'M.Sc', 'PG', '1');
+insert into hm_department values ('D1', 'Computer Science'), ('D2', 'Mathematics'), ('D3', 'Commerce');
+insert into hm_degree values ('G1', 'C1', 'D1'), ('G2', 'C1', 'D2'), ('G3', 'C2', 'D3'), ('G4', 'C3', 'D1');
+insert into hm_textval values ('R1', 'Hindu', 'relig', 1), ('R2', 'Muslim', 'relig', 2), ('R3', 'Christian', 'relig', 3),
+  ('M1', 'OC', 'comm', 4), ('M2', 'BC', 'comm', 1), ('M3', 'MBC', 'comm', 2), ('M4', 'SC', 'comm', 3);
+insert into hm_building values ('B1', 'Main Block', '1'), ('B2', 'Girls Block', '2');
+insert into hm_floor values ('F1', 'Ground Floor', 'B1'), ('F2', 'First Floor', 'B1'), ('F3', 'Ground Floor', 'B2');
+insert into hm_room values ('R101', '101', 'Single', 1, 6000, 'F1'), ('R102', '102', 'Double', 2, 5000, 'F1'),
+  ('R201', '201', 'Double', 2, 5000, 'F2'), ('R202', '202', 'Triple', 3, 4000, 'F2'), ('R301', 'G1', 'Triple', 3, 4000, 'F3');
+insert into hm_feeheader values ('FH1', 'Admission Fees'), ('FH2', 'Hostel Fees');
+insert into hm_feeledger values ('FL1', 'Hostel Admission Form Fee', 'FH1'), ('FL2', 'Room Rent', 'FH2'), ('FL3', 'Mess Advance', 'FH2');
+insert into hm_applicant values
+  ('A001', 'Arun Kumar', '1', '2024', 'G1', 'R1', 'M2', 88, 1, 'Tamil Nadu', 0, null, null),
+  ('A002', 'Mohammed Irfan', '1', '2024', 'G3', 'R2', 'M2', 75, 1, 'Kerala', 0, null, null),
+  ('A003', 'John Peter', '1', '2024', 'G2', 'R3', 'M1', 69, 2, 'Karnataka', 0, null, null),
+  ('A004', 'Vijay Anand', '1', '2024', 'G1', 'R1', 'M3', 91, 1, 'Tamil Nadu', 1, null, null),
+  ('A005', 'Suresh Babu', '1', '2024', 'G3', 'R1', 'M4', 64, 1, 'Andhra Pradesh', 1, null, null),
+  ('A006', 'Karthik Raja', '1', '2024', 'G1', 'R1', 'M2', 82, 1, 'Tamil Nadu', 2, 'R101', '0'),
+  ('A007', 'Rahul Dev', '1', '2024', 'G2', 'R3', 'M1', 77, 1, 'Kerala', 2, 'R201', '1'),
+  ('A008', 'Deepak Raj', '1', '2024', 'G4', 'R1', 'M2', 80, 1, 'Tamil Nadu', 0, null, null),
+  ('A009', 'Prakash Ravi', '1', '2023', 'G1', 'R1', 'M1', 79, 1, 'Tamil Nadu', 0, null, null),
+  ('A010', 'Joseph Antony', '1', '2023', 'G3', 'R3', 'M2', 72, 2, 'Kerala', 0, null, null);
+insert into hm_feeallot(app_no, ledger_fk, fee_amount) values ('A004', 'FL1', 500), ('A005', 'FL1', 500), ('A006', 'FL1', 500),
+  ('A006', 'FL2', 6000), ('A007', 'FL1', 500), ('A007', 'FL2', 5000);

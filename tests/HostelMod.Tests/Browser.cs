@@ -127,6 +127,32 @@ namespace HostelMod.Tests
             return Post(post);
         }
 
+        /// <summary>Ticks the check box in the row of a spread that shows the text, running its post-back if it has one.</summary>
+        public Browser TickRow(string spread, string text)
+        {
+            Match table = Regex.Match(Html, @"<table\b[^>]*\sid=""(?:[\w]*_)?" + spread + @""".*?</table>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match row = Regex.Matches(table.Value, @"<tr>.*?</tr>", RegexOptions.Singleline).Cast<Match>().FirstOrDefault(r => r.Value.Contains(text))
+                ?? throw new InvalidOperationException("no row " + text + " in " + spread);
+            Match box = Regex.Match(row.Value, @"<input\b[^>]*>");
+            fields[Attr(box.Value, "name")] = Attr(box.Value, "value") ?? "on";
+            return Follow(Attr(box.Value, "onclick"));
+        }
+
+        /// <summary>Clicks a link (a LinkButton) by id.</summary>
+        public Browser ClickLink(string id)
+        {
+            Match a = Regex.Match(Html, @"<a\b[^>]*\sid=""(?:[\w]*_)?" + id + @"""[^>]*>", RegexOptions.IgnoreCase);
+            if (!a.Success) throw new InvalidOperationException("no link " + id + " on " + Url);
+            return Follow(Attr(a.Value, "href"));
+        }
+
+        // Runs the __doPostBack(target, argument) in a script; a script without one changes nothing.
+        Browser Follow(string script)
+        {
+            Match m = Regex.Match(script ?? "", @"__doPostBack\(\\?'([^'\\]*)\\?',\\?'([^'\\]*)\\?'\)");
+            return m.Success ? PostBack(m.Groups[1].Value, m.Groups[2].Value) : this;
+        }
+
         /// <summary>Raises the auto-post-back of the control with the given id.</summary>
         public Browser Change(string id)
         {
