@@ -133,13 +133,32 @@ namespace HostelMod.Tests
             return Post(post);
         }
 
+        /// <summary>Ticks the check box in the row of a spread that shows the text, running its post-back if it has one.</summary>
+        public Browser TickRow(string spread, string text)
+        {
+            Match table = Regex.Match(Html, @"<table\b[^>]*\sid=""(?:[\w]*_)?" + spread + @""".*?</table>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match row = Regex.Matches(table.Value, @"<tr>.*?</tr>", RegexOptions.Singleline).Cast<Match>().FirstOrDefault(r => r.Value.Contains(text))
+                ?? throw new InvalidOperationException("no row " + text + " in " + spread);
+            Match box = Regex.Match(row.Value, @"<input\b[^>]*>");
+            fields[Attr(box.Value, "name")] = Attr(box.Value, "value") ?? "on";
+            return Follow(Attr(box.Value, "onclick"));
+        }
+
+        static readonly Regex PostBackCall = new Regex(@"__doPostBack\(\\?'([^'\\]*)\\?',\\?'([^'\\]*)\\?'\)");
+
+        // Runs the __doPostBack(target, argument) in a script; a script without one changes nothing.
+        Browser Follow(string script)
+        {
+            Match m = PostBackCall.Match(script ?? "");
+            return m.Success ? PostBack(m.Groups[1].Value, m.Groups[2].Value) : this;
+        }
+
         /// <summary>Raises the auto-post-back of the control with the given id, or follows a post-back link.</summary>
         public Browser Change(string id)
         {
             Match tag = Regex.Match(Html, @"<\w+\b[^>]*\sid=""(?:[\w]*_)?" + id + @"""[^>]*>", RegexOptions.IgnoreCase);
             if (!tag.Success) throw new InvalidOperationException("no control " + id + " on " + Url);
-            Match m = Regex.Match(HttpUtility.HtmlDecode(tag.Value), @"__doPostBack\(\\?'([^'\\]+)");
-            return PostBack(m.Success ? m.Groups[1].Value : NameOf(id));
+            return PostBackCall.IsMatch(HttpUtility.HtmlDecode(tag.Value)) ? Follow(HttpUtility.HtmlDecode(tag.Value)) : PostBack(NameOf(id));
         }
 
         Browser Post(Dictionary<string, string> post)
