@@ -62,6 +62,10 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         ddl_hostellist.DataValueField = "DeptCode";
         ddl_hostellist.DataBind();
         ddl_hostellist.Items.Insert(0, new ListItem("Select", "0"));
+        cbl_hostelname.DataSource = ddl_hostellist.DataSource;
+        cbl_hostelname.DataTextField = "DeptName";
+        cbl_hostelname.DataValueField = "DeptCode";
+        cbl_hostelname.DataBind();
     }
 
     public void header()
@@ -333,7 +337,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     }
     protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
     {
-        pop_def.Visible = false;
+        pop_messitemlookup.Visible = false;
     }
     protected void cb_itemheader3_CheckedChanged(object sender, EventArgs e)
     {

@@ -26,6 +26,7 @@ using System.Management;
         public void lbl_messdefaultGym_lbl_spd1_2(int a, int b)
         {
             da.Messset(txt_messtodate, "");
+            da.Messset(txt_messfromdate, "");
         }
 
         public void lbl_postmessname(int a, int b)
@@ -39,8 +40,8 @@ using System.Management;
 
         protected void imagemessbtnpopclose_Click(object sender, EventArgs e)
         {
-            popwindow.Visible = false;
-            popwindow1.Visible = true;
+            pop_mess.Visible = false;
+            messwisetabel.Visible = true;
         }
 
 
@@ -55,12 +56,12 @@ using System.Management;
                 string messname = ddl_messname.SelectedItem.ToString();
 
 
-                for (int i = 0; i < spditemname.Sheets[0].Rows.Count; i++)
+                for (int i = 0; i < SelectdptGrid.Rows.Count; i++)
                 {
-                    string itemname = Convert.ToString(spditemname.Sheets[0].Cells[i, 2].Text);
-                    string measure = Convert.ToString(spditemname.Sheets[0].Cells[i, 3].Text);
-                    string avlqty = Convert.ToString(spditemname.Sheets[0].Cells[i, 4].Text);
-                    string qty = Convert.ToString(spditemname.Sheets[0].Cells[i, 5].Text);
+                    string itemname = Convert.ToString(((Label)SelectdptGrid.Rows[i].FindControl("lbl_itemname")).Text);
+                    string measure = Convert.ToString(((Label)SelectdptGrid.Rows[i].FindControl("lbl_itemmeasure")).Text);
+                    string avlqty = Convert.ToString(((Label)SelectdptGrid.Rows[i].FindControl("lbl_avlqty")).Text);
+                    string qty = Convert.ToString(((TextBox)SelectdptGrid.Rows[i].FindControl("txt_quantity")).Text);
 
                     DateTime dt = DateTime.Now;
                     string date = dt.ToString("MM/dd/yyyy hh:mm:ss tt");
@@ -71,15 +72,15 @@ using System.Management;
                     curtime = splitdate[1].ToString() + " " + splitdate[2].ToString();
 
 
-                    string todate1 = Convert.ToDateTime(txt_todaydate.Text).ToString("MM/dd/yyyy");
+                    string todate1 = Convert.ToDateTime(txt_messtodate1.Text).ToString("MM/dd/yyyy");
 
                     string insertquery = "insert into HM_Expanses(ExpansesDate,ExpansesTime,MessName,ItemName,Measurement,Quantity,AvlQty)values('" + todate1 + "','" + curtime + "','" + messname.Replace("'", "''") + "','" + itemname.Replace("'", "''") + "','" + measure.Replace("'", "''") + "','" + qty.Replace("'", "''") + "','" + avlqty.Replace("'", "''") + "')";
                     int insert = da.insert_data(insertquery);
 
                     if (insert != 0)
                     {
-                        lbl_errorsearch.Visible = true;
-                        lbl_errorsearch.Text = "Saved Sucessfully";
+                        alertpopwindow.Visible = true;
+                        lblalerterr.Text = "Saved Sucessfully";
                     }
                 }
 
@@ -91,11 +92,13 @@ using System.Management;
         {
             commontable.Visible = rdb_commonwise.Checked;
             messwisetabel.Visible = !rdb_commonwise.Checked;
+            messpickers();
         }
 
         protected void rdb_messwise_CheckedChanged(object sender, EventArgs e)
         {
             messwisetabel.Visible = rdb_messwise.Checked;
-            commontable.Visible = !rdb_messwise.Checked;
+            messpickers();
+            ddl_type_SelectedIndexChanged(sender, e);
         }
     }

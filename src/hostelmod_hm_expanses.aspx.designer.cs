@@ -1900,15 +1900,6 @@ public partial class HM_Expanses {
     protected global::System.Web.UI.WebControls.GridView gridexpense;
     
     /// <summary>
-    /// spditemname control.
-    /// </summary>
-    /// <remarks>
-    /// Auto-generated field.
-    /// To modify move field declaration from designer file to code-behind file.
-    /// </remarks>
-    protected global::FarPoint.Web.Spread.FpSpread spditemname;
-    
-    /// <summary>
     /// Name control.
     /// </summary>
     /// <remarks>
@@ -1934,15 +1925,6 @@ public partial class HM_Expanses {
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.WebControls.Label errmsg;
-    
-    /// <summary>
-    /// lbl_errorsearch control.
-    /// </summary>
-    /// <remarks>
-    /// Auto-generated field.
-    /// To modify move field declaration from designer file to code-behind file.
-    /// </remarks>
-    protected global::System.Web.UI.WebControls.Label lbl_errorsearch;
     
     /// <summary>
     /// lnk_finyear control.
@@ -2053,15 +2035,6 @@ public partial class HM_Expanses {
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl pop_def;
     
     /// <summary>
-    /// popwindow1 control.
-    /// </summary>
-    /// <remarks>
-    /// Auto-generated field.
-    /// To modify move field declaration from designer file to code-behind file.
-    /// </remarks>
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl popwindow1;
-    
-    /// <summary>
     /// rdb_commonwise control.
     /// </summary>
     /// <remarks>
@@ -2096,4 +2069,40 @@ public partial class HM_Expanses {
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl pop_messitemlookup;
+    
+    /// <summary>
+    /// selectitemgrid control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.GridView selectitemgrid;
+    
+    /// <summary>
+    /// div4 control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div4;
+    
+    /// <summary>
+    /// lblalerterr control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.Label lblalerterr;
+    
+    /// <summary>
+    /// alertpopwindow control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl alertpopwindow;
 }

@@ -113,3 +113,46 @@ insert into HM_SubHeader values ('Grains', 'Grains', 'Provisions'), ('Oils', 'Oi
 insert into HM_itemMaster(ItemCode, ItemName, ItemMeasure, HostelCode, subHeaderFK) values
   ('I001', 'Rice', 'Kg', '1', 'Grains'), ('I002', 'Wheat', 'Kg', '1', 'Grains'), ('I003', 'Sunflower Oil', 'Litre', '1', 'Oils'),
   ('I004', 'Spinach', 'Kg', '1', 'Leafy'), ('I005', 'Rice', 'Kg', '2', 'Cereals');
+
+-- Mess-wise expenses: item stock, the item look-up and the mess-wise report ---------------------------
+-- Quantity on hand and rate per unit of an item.
+create table HM_ItemStock (
+  ItemCode text primary key references HM_itemMaster(ItemCode),
+  HandQty numeric not null default 0,
+  rpu numeric not null default 0
+);
+-- Items of a hostel under the column names the look-up's grids and the mess window's grid read.
+-- itemcodes: item codes joined by ',' (null: any item); itemname, itemcode, itemheader: typed prefixes.
+create function hm_messitems(hostelcode text, itemcodes text, itemname text, itemcode text, itemheader text)
+returns table("ItemCode" text, "ItemName" text, "Item Name" text, "Measure" text, "Item unit" text, "ItemUnit" text,
+  "ItemHeaderName" text, "Header Name" text, "ItemHeaderCode" text, "Header code" text, "Hand on quantity" numeric, rpu numeric, "Quantity" text)
+language sql as $$
+  select i.ItemCode, i.ItemName, i.ItemName, i.ItemMeasure, i.ItemMeasure, i.ItemMeasure, h.HeaderName, h.HeaderName, h.HeaderPK, h.HeaderPK,
+         coalesce(s.HandQty, 0), coalesce(s.rpu, 0), ''
+  from HM_itemMaster i join HM_SubHeader sh on sh.subHeaderPK = i.subHeaderFK join HM_HeaderMaster h on h.HeaderPK = sh.HeaderFK
+  left join HM_ItemStock s on s.ItemCode = i.ItemCode
+  where i.HostelCode = hm_messitems.hostelcode
+    and (hm_messitems.itemcodes is null or i.ItemCode = any(string_to_array(hm_messitems.itemcodes, ',')))
+    and i.ItemName ilike hm_messitems.itemname || '%' and i.ItemCode ilike hm_messitems.itemcode || '%'
+    and h.HeaderName ilike hm_messitems.itemheader || '%'
+  order by i.ItemName, i.ItemCode $$;
+-- Item use of messes between two dd/mm/yyyy dates: of the chosen messes (ids joined by ','), of the
+-- chosen hostels (codes joined by ','; none chosen: any), of items whose name, code or header starts so.
+create function hm_messexpenses(hostelcodes text, messids text, fromdate text, todate text, itemname text, itemcode text, itemheader text)
+returns table("Date" text, "Mess Name" text, "Item Code" text, "Item Name" text, "Item Header" text, "Measure" text, "Quantity" text)
+language sql as $$
+  select to_char(e.ExpansesDate, 'DD/MM/YYYY'), e.MessName, i.ItemCode, e.ItemName, h.HeaderName, e.Measurement, e.Quantity
+  from HM_Expanses e join HM_MessMaster m on m.Name = e.MessName
+  left join HM_itemMaster i on i.ItemName = e.ItemName and i.HostelCode = m.HostelCode
+  left join HM_SubHeader sh on sh.subHeaderPK = i.subHeaderFK left join HM_HeaderMaster h on h.HeaderPK = sh.HeaderFK
+  where m.MessID::text = any(string_to_array(hm_messexpenses.messids, ','))
+    and (hm_messexpenses.hostelcodes = '' or m.HostelCode = any(string_to_array(hm_messexpenses.hostelcodes, ',')))
+    and e.ExpansesDate >= to_date(hm_messexpenses.fromdate, 'DD/MM/YYYY') and e.ExpansesDate < to_date(hm_messexpenses.todate, 'DD/MM/YYYY') + 1
+    and e.ItemName ilike hm_messexpenses.itemname || '%' and coalesce(i.ItemCode, '') ilike hm_messexpenses.itemcode || '%'
+    and coalesce(h.HeaderName, '') ilike hm_messexpenses.itemheader || '%'
+  order by e.ExpansesDate, e.MessName, e.ItemName $$;
+
+insert into HM_ItemStock values ('I001', 200, 45), ('I002', 120, 32), ('I003', 60, 140), ('I004', 20, 30), ('I005', 150, 45);
+insert into HM_Expanses(ExpansesDate, ExpansesTime, MessName, ItemName, Measurement, Quantity, AvlQty) values
+  (current_date, '08:00 AM', 'Main Mess', 'Rice', 'Kg', '12', '200'), (current_date, '08:00 AM', 'Main Mess', 'Wheat', 'Kg', '5', '120'),
+  (current_date, '12:30 PM', 'Annexe Mess', 'Spinach', 'Kg', '3', '20'), (current_date, '08:15 AM', 'Girls Mess', 'Rice', 'Kg', '8', '150');

@@ -16,22 +16,6 @@ namespace ASP {
         
         #region Web Controls
         /// <summary>
-        /// selectitemgrid control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.GridView selectitemgrid;
-
-        /// <summary>
-        /// div4 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl div4;
-
-        /// <summary>
         /// btn_itemsave4 control.
         /// </summary>
         /// <remarks>
@@ -49,14 +33,6 @@ namespace ASP {
 
         
         /// <summary>
-        /// lblalerterr control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblalerterr;
-        
-        /// <summary>
         /// btnerrclose control.
         /// </summary>
         /// <remarks>
@@ -71,14 +47,6 @@ namespace ASP {
         /// Auto-generated field.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl pnl2;
-        
-        /// <summary>
-        /// alertpopwindow control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl alertpopwindow;
         
         /// <summary>
         /// lbl_addgroup control.

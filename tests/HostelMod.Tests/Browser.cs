@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
 
@@ -19,6 +20,8 @@ namespace HostelMod.Tests
         public string Html { get; private set; }
         public Uri Url { get; private set; }
         public HttpStatusCode Status { get; private set; }
+        /// <summary>The Content-Disposition of the last response (a download's name), or "".</summary>
+        public string Disposition { get; private set; }
         readonly Dictionary<string, string> fields = new Dictionary<string, string>();
 
         public Browser(bool followRedirects = true)
@@ -43,6 +46,7 @@ namespace HostelMod.Tests
         Browser Load(HttpResponseMessage response)
         {
             Status = response.StatusCode;
+            Disposition = Convert.ToString(response.Content.Headers.ContentDisposition);
             Url = response.RequestMessage.RequestUri;
             Html = response.Content.ReadAsStringAsync().Result;
             ReadForm();
@@ -138,6 +142,12 @@ namespace HostelMod.Tests
         {
             Match m = Regex.Match(HttpUtility.HtmlDecode(Tag(id)), @"__doPostBack\(\\?'([^'\\]+)");
             return PostBack(m.Success ? m.Groups[1].Value : NameOf(id));
+        }
+
+        /// <summary>Calls a page method as ASP.NET AJAX does (a JSON post) and returns the JSON answer.</summary>
+        public string PostJson(string path, string json)
+        {
+            return client.PostAsync(new Uri(Site, path), new StringContent(json, Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result;
         }
 
         Browser Post(Dictionary<string, string> post)
