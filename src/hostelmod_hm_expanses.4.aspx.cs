@@ -145,6 +145,10 @@ public partial class HM_Expanses
     protected void itemlookup_Click(object sender, EventArgs e)
     {
         pop_messitemlookup.Visible = true;
+        foreach (Control list in new Control[] { lbl_selectitem3, lbl_itemheader3, txt_itemheader3, cb_itemheader3, cbl_itemheader3, lbl_subheadername, txt_subheadername, cb_subheadername, cbl_subheadername, lbl_itemtype3, txt_itemname3, chk_pop2itemtyp, chklst_pop2itemtyp })
+        {
+            list.Visible = true;
+        }
         ddl_search_SelectedIndexChanged(sender, e);
     }
 

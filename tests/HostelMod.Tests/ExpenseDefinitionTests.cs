@@ -19,8 +19,9 @@ namespace HostelMod.Tests
         [Test]
         public void SavedExpenseIsListedAndOpensWithItsChoices()
         {
-            Browser b = Define("Grain stock", "GS1");
+            Browser b = Define("Grain stock", "GS1").Click("btnback");
             StringAssert.Contains("Grain stock", b.Text("gridexpense"));
+            StringAssert.Contains("Record Found", b.Text("Name"));
 
             b.Change("gridexpense_ctl02_lnk_expense_0");
             Assert.AreEqual("Grain stock", b.Value("txt_expance"));
