@@ -51,6 +51,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
 
             lbl_postmessname(1, 1);
             lbl_todaydate_txt_todaydate(1, 2);
+            commonlists();
         }
     }
     #endregion
@@ -501,10 +502,17 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         chk_pop2itemtyp.Enabled = false;
         Name.Visible = true;
         Name.Text = +gridexpense.Rows.Count + " Records Found";
+        lbl_suredel.Text = "Do you want to delete this record?";
+        surediv_del.Visible = true;
     }
 
     protected void btn_exit_Click(object sender, EventArgs e)
     {
+        if (popwindow.Visible)
+        {
+            popwindow.Visible = false;
+            return;
+        }
         try
         {
             Response.Redirect("HM_Mess_expanse_details.aspx");
@@ -1126,7 +1134,11 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     #region print------------
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
-        if (gridexpense.Rows.Count > 0)
+        if (div2.Visible)
+        {
+            Printcontrol.loadspreaddetails(Fpspread2, "hostelmod/hm_expanses.aspx", "From " + txt_fromdate.Text + " To " + txt_todate.Text);
+        }
+        else if (gridexpense.Rows.Count > 0)
         {
             string pagename = "hostelmod/hm_expanses.aspx";
             Printcontrol.loadspreaddetails(gridexpense, pagename, "");

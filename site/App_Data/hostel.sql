@@ -113,3 +113,89 @@ insert into HM_SubHeader values ('Grains', 'Grains', 'Provisions'), ('Oils', 'Oi
 insert into HM_itemMaster(ItemCode, ItemName, ItemMeasure, HostelCode, subHeaderFK) values
   ('I001', 'Rice', 'Kg', '1', 'Grains'), ('I002', 'Wheat', 'Kg', '1', 'Grains'), ('I003', 'Sunflower Oil', 'Litre', '1', 'Oils'),
   ('I004', 'Spinach', 'Kg', '1', 'Leafy'), ('I005', 'Rice', 'Kg', '2', 'Cereals');
+
+-- Common-wise hostel expenses -----------------------------------------------------------------------
+-- The names the entry window offers, by kind: expense groups, subgroups and descriptions, and student types.
+create table HM_ExpenseNames (
+  NamePK serial primary key,
+  NameType text not null check (NameType in ('Group', 'SubGroup', 'Description', 'StudentType')),
+  Name text not null,
+  unique (NameType, Name)
+);
+-- An expense of a hostel (MessID null: hostel-wise) or of one of its messes (mess-wise) on a date.
+create table HM_CommonExpenses (
+  CommonExpensePK serial primary key,
+  HostelCode text not null references hm_adddept(DeptCode),
+  MessID integer references HM_MessMaster(MessID),
+  StudentType text,
+  GroupFK integer not null references HM_ExpenseNames(NamePK),
+  SubGroupFK integer not null references HM_ExpenseNames(NamePK),
+  DescriptionFK integer not null references HM_ExpenseNames(NamePK),
+  ExpenseDate date not null,
+  Amount numeric(12,2) not null check (Amount > 0)
+);
+
+create function hm_expensenames(nametype text) returns table(NamePK integer, Name text) language sql as $$
+  select n.NamePK, n.Name from HM_ExpenseNames n where n.NameType = hm_expensenames.nametype order by n.Name $$;
+-- Returns the new name's key, or no row when the list holds that name already.
+create function hm_addexpensename(nametype text, name text) returns table(NamePK integer) language sql as $$
+  insert into HM_ExpenseNames(NameType, Name) values (hm_addexpensename.nametype, trim(hm_addexpensename.name))
+  on conflict do nothing returning HM_ExpenseNames.NamePK $$;
+-- Returns the removed key, or no row when an expense uses the name.
+create function hm_removeexpensename(namepk text) returns table(NamePK integer) language sql as $$
+  delete from HM_ExpenseNames n where n.NamePK = hm_removeexpensename.namepk::integer
+  and not exists (select 1 from HM_CommonExpenses e where n.NamePK in (e.GroupFK, e.SubGroupFK, e.DescriptionFK))
+  returning n.NamePK $$;
+create function hm_hostelmess(hostelcode text) returns table(MessID integer, Name text) language sql as $$
+  select m.MessID, m.Name from HM_MessMaster m where m.HostelCode = hm_hostelmess.hostelcode order by m.MessID $$;
+
+-- messid is '' for a hostel-wise expense; expensedate is yyyy-mm-dd. Each returns the key of the row it stored or deleted.
+create function hm_insertcommonexpense(hostelcode text, messid text, studenttype text, groupfk text, subgroupfk text,
+    descriptionfk text, expensedate text, amount text) returns table(CommonExpensePK integer) language sql as $$
+  insert into HM_CommonExpenses(HostelCode, MessID, StudentType, GroupFK, SubGroupFK, DescriptionFK, ExpenseDate, Amount)
+  values (hostelcode, nullif(messid, '')::integer, nullif(studenttype, ''), groupfk::integer, subgroupfk::integer, descriptionfk::integer,
+          expensedate::date, amount::numeric) returning HM_CommonExpenses.CommonExpensePK $$;
+create function hm_updatecommonexpense(expensepk text, hostelcode text, messid text, studenttype text, groupfk text,
+    subgroupfk text, descriptionfk text, expensedate text, amount text) returns table(CommonExpensePK integer) language sql as $$
+  update HM_CommonExpenses set HostelCode = hm_updatecommonexpense.hostelcode, MessID = nullif(hm_updatecommonexpense.messid, '')::integer,
+    StudentType = nullif(hm_updatecommonexpense.studenttype, ''), GroupFK = hm_updatecommonexpense.groupfk::integer,
+    SubGroupFK = hm_updatecommonexpense.subgroupfk::integer, DescriptionFK = hm_updatecommonexpense.descriptionfk::integer,
+    ExpenseDate = hm_updatecommonexpense.expensedate::date, Amount = hm_updatecommonexpense.amount::numeric
+  where HM_CommonExpenses.CommonExpensePK = hm_updatecommonexpense.expensepk::integer returning HM_CommonExpenses.CommonExpensePK $$;
+create function hm_deletecommonexpense(expensepk text) returns table(CommonExpensePK integer) language sql as $$
+  delete from HM_CommonExpenses e where e.CommonExpensePK = hm_deletecommonexpense.expensepk::integer returning e.CommonExpensePK $$;
+create function hm_commonexpense(expensepk text) returns table(HostelCode text, MessID text, StudentType text, GroupFK text,
+    SubGroupFK text, DescriptionFK text, ExpenseDate text, Amount text) language sql as $$
+  select e.HostelCode, e.MessID::text, e.StudentType, e.GroupFK::text, e.SubGroupFK::text, e.DescriptionFK::text,
+         to_char(e.ExpenseDate, 'DD/MM/YYYY'), e.Amount::text
+  from HM_CommonExpenses e where e.CommonExpensePK = hm_commonexpense.expensepk::integer $$;
+-- The expenses of the chosen hostels, groups, subgroups and descriptions (keys joined by ',') between two
+-- dates (yyyy-mm-dd), date by date.
+create function hm_commonexpenses(hostelcode text, groupcode text, subgroupcode text, descriptioncode text,
+    fromdate text, todate text) returns table(CommonExpensePK integer, ExpenseDate text, HostelName text,
+    GroupName text, SubGroupName text, Description text, Amount numeric) language sql as $$
+  select e.CommonExpensePK, to_char(e.ExpenseDate, 'DD/MM/YYYY'), d.DeptName, g.Name, s.Name, x.Name, e.Amount
+  from HM_CommonExpenses e join hm_adddept d on d.DeptCode = e.HostelCode
+  join HM_ExpenseNames g on g.NamePK = e.GroupFK join HM_ExpenseNames s on s.NamePK = e.SubGroupFK
+  join HM_ExpenseNames x on x.NamePK = e.DescriptionFK
+  where e.HostelCode = any(string_to_array(hm_commonexpenses.hostelcode, ','))
+    and e.GroupFK::text = any(string_to_array(hm_commonexpenses.groupcode, ','))
+    and e.SubGroupFK::text = any(string_to_array(hm_commonexpenses.subgroupcode, ','))
+    and e.DescriptionFK::text = any(string_to_array(hm_commonexpenses.descriptioncode, ','))
+    and e.ExpenseDate between hm_commonexpenses.fromdate::date and hm_commonexpenses.todate::date
+  order by e.ExpenseDate, e.CommonExpensePK $$;
+
+-- Sample names and expenses (dated this month, two of them today).
+insert into HM_ExpenseNames(NameType, Name) values
+  ('Group', 'Maintenance'), ('Group', 'Utilities'),
+  ('SubGroup', 'Electrical'), ('SubGroup', 'Plumbing'), ('SubGroup', 'Water'),
+  ('Description', 'Fan repair'), ('Description', 'Tap replacement'), ('Description', 'Electricity bill'), ('Description', 'Drinking water cans'),
+  ('StudentType', 'Hostler'), ('StudentType', 'Day Scholar');
+insert into HM_CommonExpenses(HostelCode, MessID, StudentType, GroupFK, SubGroupFK, DescriptionFK, ExpenseDate, Amount)
+select h, m, 'Hostler', (select NamePK from HM_ExpenseNames where NameType = 'Group' and Name = g),
+       (select NamePK from HM_ExpenseNames where NameType = 'SubGroup' and Name = s),
+       (select NamePK from HM_ExpenseNames where NameType = 'Description' and Name = x), current_date - ago, amount
+from (values ('1', null::integer, 'Maintenance', 'Electrical', 'Fan repair', 0, 450.00),
+             ('1', 1, 'Utilities', 'Water', 'Drinking water cans', 0, 300.00),
+             ('1', null, 'Utilities', 'Electrical', 'Electricity bill', 2, 5200.00),
+             ('2', null, 'Maintenance', 'Plumbing', 'Tap replacement', 1, 180.00)) v(h, m, g, s, x, ago, amount);

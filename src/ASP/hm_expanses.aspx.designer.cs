@@ -81,22 +81,6 @@ namespace ASP {
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl alertpopwindow;
         
         /// <summary>
-        /// lbl_addgroup control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbl_addgroup;
-        
-        /// <summary>
-        /// txt_addgroup control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txt_addgroup;
-        
-        /// <summary>
         /// btn_addgroup1 control.
         /// </summary>
         /// <remarks>
@@ -111,38 +95,6 @@ namespace ASP {
         /// Auto-generated field.
         /// </remarks>
         protected global::System.Web.UI.WebControls.Button btn_exitgroup1;
-        
-        /// <summary>
-        /// lblerror control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblerror;
-
-        /// <summary>
-        /// panel_addgroup control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl panel_addgroup;
-
-        /// <summary>
-        /// plusdiv control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl plusdiv;
-        
-        /// <summary>
-        /// lbl_sure control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbl_sure;
         
         /// <summary>
         /// btn_yes control.
@@ -167,22 +119,6 @@ namespace ASP {
         /// Auto-generated field.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Div3;
-
-        /// <summary>
-        /// surediv control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl surediv;
-        
-        /// <summary>
-        /// lbl_suredel control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbl_suredel;
         
         /// <summary>
         /// btn_suredel control.

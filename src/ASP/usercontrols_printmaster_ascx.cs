@@ -16,6 +16,26 @@ namespace ASP {
             foreach (GridViewRow row in grid.Rows) {
                 report.Rows.Add(ReportRow(row));
             }
+            Show(report, pagename, header);
+        }
+
+        /// <summary>Shows the first sheet of a spread (its column headings, then its rows) as the printable report.</summary>
+        public void loadspreaddetails(FarPoint.Web.Spread.FpSpread spread, string pagename, string header) {
+            FarPoint.Web.Spread.SheetView sheet = spread.Sheets[0];
+            Table report = new Table();
+            report.GridLines = GridLines.Both;
+            for (int r = -1; r < sheet.Rows.Count; r++) {
+                TableRow line = new TableRow();
+                for (int c = 0; c < sheet.Columns.Count; c++) {
+                    string text = r < 0 ? sheet.ColumnHeader.Cells[0, c].Text : sheet.Cells[r, c].Text;
+                    line.Cells.Add(new TableCell { Text = HttpUtility.HtmlEncode(text) });
+                }
+                report.Rows.Add(line);
+            }
+            Show(report, pagename, header);
+        }
+
+        private void Show(Table report, string pagename, string header) {
             Controls.Clear();
             Controls.Add(new LiteralControl("<h3>" + HttpUtility.HtmlEncode(pagename) + "</h3>" + HttpUtility.HtmlEncode(header)));
             Controls.Add(report);
