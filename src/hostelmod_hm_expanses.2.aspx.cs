@@ -51,21 +51,18 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
 
             lbl_postmessname(1, 1);
             lbl_todaydate_txt_todaydate(1, 2);
+            commonlists();
         }
     }
     #endregion
 
     public void hostellist()
     {
-        ddl_hostellist.DataSource = dacces2.select_method("select DeptCode, DeptName from hm_adddept order by DeptName", lselecthostel, "Text");
+        ddl_hostellist.DataSource = hostels();
         ddl_hostellist.DataTextField = "DeptName";
         ddl_hostellist.DataValueField = "DeptCode";
         ddl_hostellist.DataBind();
         ddl_hostellist.Items.Insert(0, new ListItem("Select", "0"));
-        cbl_hostelname.DataSource = ddl_hostellist.DataSource;
-        cbl_hostelname.DataTextField = "DeptName";
-        cbl_hostelname.DataValueField = "DeptCode";
-        cbl_hostelname.DataBind();
     }
 
     public void header()
@@ -505,10 +502,17 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         chk_pop2itemtyp.Enabled = false;
         Name.Visible = true;
         Name.Text = +gridexpense.Rows.Count + " Records Found";
+        lbl_suredel.Text = "Do you want to delete this record?";
+        surediv_del.Visible = true;
     }
 
     protected void btn_exit_Click(object sender, EventArgs e)
     {
+        if (popwindow.Visible)
+        {
+            popwindow.Visible = false;
+            return;
+        }
         try
         {
             Response.Redirect("HM_Mess_expanse_details.aspx");
@@ -1131,7 +1135,11 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     #region print------------
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
-        if (gridexpense.Rows.Count > 0)
+        if (div2.Visible)
+        {
+            Printcontrol.loadspreaddetails(Fpspread2, "hostelmod/hm_expanses.aspx", "From " + txt_fromdate.Text + " To " + txt_todate.Text);
+        }
+        else if (gridexpense.Rows.Count > 0)
         {
             string pagename = "hostelmod/hm_expanses.aspx";
             Printcontrol.loadspreaddetails(gridexpense, pagename, "");

@@ -2072,6 +2072,7 @@ public partial class HM_Expanses {
     
     /// <summary>
     /// selectitemgrid control.
+    /// lbl_addgroup control.
     /// </summary>
     /// <remarks>
     /// Auto-generated field.
@@ -2081,6 +2082,10 @@ public partial class HM_Expanses {
     
     /// <summary>
     /// div4 control.
+    protected global::System.Web.UI.WebControls.Label lbl_addgroup;
+    
+    /// <summary>
+    /// txt_addgroup control.
     /// </summary>
     /// <remarks>
     /// Auto-generated field.
@@ -2090,6 +2095,10 @@ public partial class HM_Expanses {
     
     /// <summary>
     /// lblalerterr control.
+    protected global::System.Web.UI.WebControls.TextBox txt_addgroup;
+    
+    /// <summary>
+    /// lblerror control.
     /// </summary>
     /// <remarks>
     /// Auto-generated field.
@@ -2099,10 +2108,51 @@ public partial class HM_Expanses {
     
     /// <summary>
     /// alertpopwindow control.
+    protected global::System.Web.UI.WebControls.Label lblerror;
+    
+    /// <summary>
+    /// panel_addgroup control.
     /// </summary>
     /// <remarks>
     /// Auto-generated field.
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl alertpopwindow;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl panel_addgroup;
+    
+    /// <summary>
+    /// plusdiv control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl plusdiv;
+    
+    /// <summary>
+    /// lbl_sure control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.Label lbl_sure;
+    
+    /// <summary>
+    /// surediv control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl surediv;
+    
+    /// <summary>
+    /// lbl_suredel control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.Label lbl_suredel;
 }

@@ -19,6 +19,7 @@ namespace ASP {
             Show(report, pagename, header);
         }
 
+        /// <summary>Shows the first sheet of a spread (its column headings, then its rows) as the printable report.</summary>
         public void loadspreaddetails(FarPoint.Web.Spread.FpSpread spread, string pagename, string header) {
             FarPoint.Web.Spread.SheetView sheet = spread.Sheets[0];
             Table report = new Table();

@@ -26,7 +26,7 @@ namespace HostelMod.Tests
         {
             Browser b = MessWise();
             Assert.IsTrue(b.Shows("cbl_hostelname") && b.Shows("Cblmess") && !b.Shows("txt_groupname") && !b.Shows("btn_go"));
-            b.Tick("cbl_hostelname_0").Tick("Chkmess").Change("Chkmess");
+            b.Tick("cbl_hostelname_1", false).Tick("Chkmess").Change("Chkmess");
             Assert.AreEqual("Mess(3)", b.Value("txtmess"));
 
             b.Set("txt_searchby", "ri").Click("btn_messgo");
