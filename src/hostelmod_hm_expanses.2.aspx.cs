@@ -778,7 +778,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         chk_pop2itemtyp.Visible = false;
         txt_itemname3.Visible = false;
         Name.Visible = true;
-        btnprintmaster.Visible = true;
+        btnprintmaster.Visible = rptprint.Visible = true;
         btn_exit.Visible = true;
         btn_editquit.Visible = false;
         btnback.Visible = false;
@@ -1183,7 +1183,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         btn_editexit.Visible = false;
         btn_delete.Visible = false;
         Name.Visible = true;
-        btnprintmaster.Visible = true;
+        btnprintmaster.Visible = rptprint.Visible = true;
         lbl_expance.Visible = false;
         txt_expance.Visible = false;
         lbl_expcode.Visible = false;

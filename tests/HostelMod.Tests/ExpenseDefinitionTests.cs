@@ -23,7 +23,7 @@ namespace HostelMod.Tests
             StringAssert.Contains("Grain stock", b.Text("gridexpense"));
             StringAssert.Contains("Record Found", b.Text("Name"));
 
-            b.Change("gridexpense_ctl02_lnk_expense_0");
+            b.Change(System.Text.RegularExpressions.Regex.Match(b.Html, @"id=""\w*_(gridexpense_\w+)""[^>]*>Grain stock<").Groups[1].Value);
             Assert.AreEqual("Grain stock", b.Value("txt_expance"));
             b.Click("qmark");
             Assert.AreEqual("Provisions", b.Value("txt_itemheader3"));
@@ -51,6 +51,14 @@ namespace HostelMod.Tests
             b.Click("btnpage");
             StringAssert.Contains("Oil stock", b.Text("gridexpense"));
             StringAssert.Contains("Leaf stock", b.Text("gridexpense"));
+        }
+
+        [Test]
+        public void PrintShowsTheListThroughPrintMaster()
+        {
+            Browser b = Define("Print stock", "PS1").Click("btnback").Click("btnprintmaster");
+            StringAssert.Contains("hostelmod/hm_expanses.aspx</h3>", b.Html);
+            StringAssert.Contains("Print stock", b.Html.Substring(b.Html.IndexOf("hostelmod/hm_expanses.aspx</h3>")));
         }
 
         [Test]
