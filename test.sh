@@ -6,5 +6,5 @@ export PORT=${PORT:-8091}
 ./start.sh
 trap './start.sh stop' EXIT
 dotnet build -c Release tests/HostelMod.Tests/HostelMod.Tests.csproj -nologo -v q
-RUNNER=$(ls -d ~/.nuget/packages/nunit.consolerunner/*/tools | tail -1)
+RUNNER=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/nunit.consolerunner/*/tools | tail -1)
 HOSTEL_URL=http://127.0.0.1:$PORT/ mono "$RUNNER/nunit3-console.exe" tests/HostelMod.Tests/bin/Release/net48/HostelMod.Tests.dll --noresult --labels=Off
