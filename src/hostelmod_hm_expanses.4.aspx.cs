@@ -205,6 +205,11 @@ public partial class HM_Expanses
         div5.Visible &= rdb_messwise.Checked;
         rptprint2.Visible &= rdb_messwise.Checked;
         lbl_error1.Visible &= rdb_messwise.Checked;
+        div2.Visible &= !rdb_messwise.Checked;
+        rptprint.Visible &= !rdb_messwise.Checked;
+        lbl_error.Visible &= !rdb_messwise.Checked;
+        pheaderfilter.Visible &= !rdb_messwise.Checked;
+        pcolumnorder.Visible &= !rdb_messwise.Checked;
     }
 
     void messalert(string text)

@@ -139,6 +139,8 @@ namespace HostelMod.Tests
             b.Tick("rdb_totalwise").Change("rdb_totalwise");
             Assert.AreEqual(1, Count(b.Text("Fpspread2"), description));
             StringAssert.Contains("150.00", b.Text("Fpspread2"));
+            Assert.IsFalse(b.Tick("rdb_messwise").Change("rdb_messwise").Shows("Fpspread2"));
+            b.Tick("rdb_commonwise").Change("rdb_commonwise");
 
             b.Tick("cb_description", false).Change("cb_description");
             Assert.AreEqual("--Select--", b.Value("txt_description"));
