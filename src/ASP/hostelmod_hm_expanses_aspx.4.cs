@@ -39,16 +39,6 @@ namespace ASP {
             return txtsearchbox;
         }
 
-        private Button __BuildControlbtn_search() {
-            btn_search = new Button();
-            btn_search.ApplyStyleSheetSkin(this);
-            btn_search.ID = "btn_search";
-            btn_search.Text = "Go";
-            btn_search.CssClass = "textbox btn1";
-            btn_search.Click += new System.EventHandler(btn_search_Click);
-            return btn_search;
-        }
-
         private ImageButton __BuildControlbtnpage() {
             btnpage = new ImageButton();
             btnpage.ApplyStyleSheetSkin(this);
@@ -57,16 +47,6 @@ namespace ASP {
             btnpage.AlternateText = "Show All";
             btnpage.Click += new ImageClickEventHandler(btnpage_Click);
             return btnpage;
-        }
-
-        private Button __BuildControlbtn_add() {
-            btn_add = new Button();
-            btn_add.ApplyStyleSheetSkin(this);
-            btn_add.ID = "btn_add";
-            btn_add.Text = "Add New";
-            btn_add.CssClass = "textbox btn2";
-            btn_add.Click += new System.EventHandler(btn_add_Click);
-            return btn_add;
         }
 
         private Label __BuildControlLabel(string id) {
@@ -240,11 +220,11 @@ namespace ASP {
             AddMarkup(pop_def, "</td><td>");
             pop_def.Controls.Add(__BuildControltxtsearchbox());
             AddMarkup(pop_def, "</td><td>");
-            pop_def.Controls.Add(__BuildControlbtn_search());
+            pop_def.Controls.Add(btn_search = __BuildControlFormButton("btn_search", "Go", btn_search_Click, true));
             AddMarkup(pop_def, "</td><td>");
             pop_def.Controls.Add(__BuildControlbtnpage());
             AddMarkup(pop_def, "</td><td>");
-            pop_def.Controls.Add(__BuildControlbtn_add());
+            pop_def.Controls.Add(btn_add = __BuildControlFormButton("btn_add", "Add New", btn_add_Click, true));
             AddMarkup(pop_def, "</td></tr></table>");
             pop_def.Controls.Add(lbl_error2 = __BuildControlLabel("lbl_error2"));
             pop_def.Controls.Add(errmsg = __BuildControlLabel("errmsg"));
