@@ -90,7 +90,6 @@ using System.Management;
 
         protected void rdb_commonwise_CheckedChanged(object sender, EventArgs e)
         {
-            commontable.Visible = rdb_commonwise.Checked;
             messwisetabel.Visible = !rdb_commonwise.Checked;
             messpickers();
         }
