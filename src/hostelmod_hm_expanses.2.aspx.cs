@@ -426,7 +426,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         chklst_pop2itemtyp.Enabled = true;
         chk_pop2itemtyp.Enabled = true;
         Name.Visible = false;
-        btn_save.Visible = true;
+        btn_expsave.Visible = true;
         btn_exit.Visible = false;
         btn_editquit.Visible = false;
         btnback.Visible = true;
@@ -448,6 +448,12 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
 
     protected void btn_delete_Click(object sender, EventArgs e)
     {
+        if (popwindow.Visible)
+        {
+            lbl_suredel.Text = "Do you want to delete this record?";
+            surediv_del.Visible = true;
+            return;
+        }
         lbl_err.Visible = false;
         lbl_err.Text = "";
         txt_expance.Visible = true;
@@ -456,7 +462,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         lbl_expance.Text = "Expense Name";
         lbl_expcode.Text = "Expense Code";
         lbl_header.Text = "Item Header";
-        btn_save.Visible = false;
+        btn_expsave.Visible = false;
         btn_exit.Visible = false;
         btn_editquit.Visible = false;
         btnback.Visible = false;
@@ -502,8 +508,6 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         chk_pop2itemtyp.Enabled = false;
         Name.Visible = true;
         Name.Text = +gridexpense.Rows.Count + " Records Found";
-        lbl_suredel.Text = "Do you want to delete this record?";
-        surediv_del.Visible = true;
     }
 
     protected void btn_exit_Click(object sender, EventArgs e)
@@ -532,7 +536,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         {
             pop_add.Visible = true;
             lbl_expance.Visible = txt_expance.Visible = lbl_expcode.Visible = txt_code.Visible = lbl_header.Visible = true;
-            btn_save.Visible = false;
+            btn_expsave.Visible = false;
             btn_exit.Visible = false;
             btn_editquit.Visible = false;
             btnback.Visible = false;
@@ -558,19 +562,6 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                     if (cbl_itemheader3.Items.FindByValue(txt_itemheader3.Text) != null)
                     {
                         cbl_itemheader3.SelectedValue = cbl_itemheader3.Items.FindByValue(txt_itemheader3.Text).Value;
-                    }
-                    txt_subheadername.Text = datasetarreval.Tables[0].Rows[count]["AppliedItemsSubHeaderFK"].ToString();
-
-                    if (cbl_subheadername.Items.FindByValue(txt_subheadername.Text) != null)
-                    {
-                        cbl_subheadername.SelectedValue = cbl_subheadername.Items.FindByValue(txt_subheadername.Text).Value;
-                    }
-
-
-                    txt_itemname3.Text = datasetarreval.Tables[0].Rows[count]["AppliedItemsMasterFK"].ToString();
-                    if (chklst_pop2itemtyp.Items.FindByValue(txt_itemname3.Text) != null)
-                    {
-                        chklst_pop2itemtyp.SelectedValue = chklst_pop2itemtyp.Items.FindByValue(txt_itemname3.Text).Value;
                     }
                     dt_header.Clear();
                     dt_header.Columns.Add("Header");
@@ -615,6 +606,12 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
 
 
                     subheader();
+                    txt_subheadername.Text = datasetarreval.Tables[0].Rows[count]["AppliedItemsSubHeaderFK"].ToString();
+
+                    if (cbl_subheadername.Items.FindByValue(txt_subheadername.Text) != null)
+                    {
+                        cbl_subheadername.SelectedValue = cbl_subheadername.Items.FindByValue(txt_subheadername.Text).Value;
+                    }
                     for (int i = 0; i < cbl_subheadername.Items.Count; i++)
                     {
                         if (cbl_subheadername.Items[i].Selected == true)
@@ -657,6 +654,11 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
 
                     }
                     items();
+                    txt_itemname3.Text = datasetarreval.Tables[0].Rows[count]["AppliedItemsMasterFK"].ToString();
+                    if (chklst_pop2itemtyp.Items.FindByValue(txt_itemname3.Text) != null)
+                    {
+                        chklst_pop2itemtyp.SelectedValue = chklst_pop2itemtyp.Items.FindByValue(txt_itemname3.Text).Value;
+                    }
                     string[] ssplit = txt_subheadername.Text.Split(',');
                     string subhdrcode = "";
                     for (int s = 0; s < ssplit.Length; s++)
@@ -694,7 +696,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                         }
                     }
 
-                    ListItem gtruppop3 = chklst_pop2itemtyp.Items.FindByText(txt_itemname3.Text);
+                    ListItem gtruppop3 = chklst_pop2itemtyp.Items.FindByValue(txt_itemname3.Text);
 
                     if (gtruppop3 != null)
                     {
@@ -782,7 +784,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         btn_exit.Visible = true;
         btn_editquit.Visible = false;
         btnback.Visible = false;
-        btn_save.Visible = false;
+        btn_expsave.Visible = false;
         btn_add.Visible = true;
         btn_editexit.Visible = false;
         btn_delete.Visible = true;
@@ -973,7 +975,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                 if (ddl_change1.SelectedIndex == 1)
                 {
                     ds2.Tables.Add(ds.Tables[0].Clone());
-                    searchstr1 = "ExpenseName like '" + txtsearchbox.Text.Replace("'", "''") + "%'";
+                    searchstr1 = "ExpenseCode like '" + txtsearchbox.Text.Replace("'", "''") + "%'";
                     if (count1 >= 0)
                     {
                         DataRow[] foundsamsearch;
@@ -1162,7 +1164,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     }
     protected void btn_editquit_Click(object sender, EventArgs e)
     {
-        btn_save.Visible = false;
+        btn_expsave.Visible = false;
         btn_exit.Visible = false;
         btn_editquit.Visible = false;
         btnback.Visible = false;
@@ -1175,7 +1177,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     protected void btn_back_Click(object sender, EventArgs e)
     {
 
-        btn_save.Visible = false;
+        btn_expsave.Visible = false;
         btn_exit.Visible = true;
         btn_editquit.Visible = false;
         btnback.Visible = false;
@@ -1231,7 +1233,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         btn_exit.Visible = true;
         btn_editquit.Visible = false;
         btnback.Visible = false;
-        btn_save.Visible = false;
+        btn_expsave.Visible = false;
         btn_add.Visible = true;
         btn_editexit.Visible = false;
         btn_delete.Visible = true;
@@ -1256,13 +1258,19 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
             btn_add.Visible = false;
             btn_editexit.Visible = false;
             btn_delete.Visible = false;
-            btn_save.Visible = true;
+            btn_expsave.Visible = true;
             btn_add.Visible = false;
         }
 
 
     }
 
+
+    protected void gridexpense_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        gridexpense.PageIndex = e.NewPageIndex;
+        test();
+    }
 
     protected void btnpage_Click(object sender, EventArgs e)
     {

@@ -1999,6 +1999,15 @@ public partial class HM_Expanses {
     protected global::System.Web.UI.WebControls.Button btnback;
     
     /// <summary>
+    /// btn_expsave control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.Button btn_expsave;
+    
+    /// <summary>
     /// ddl_change1 control.
     /// </summary>
     /// <remarks>

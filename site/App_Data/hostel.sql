@@ -92,10 +92,11 @@ create function hm_itemdetails(hostelcode text, itmcode text) returns table(Item
 create function hm_expItemNames(hostelcode text, subheadercode text) returns table(ItemCode text, ItemName text) language sql as $$
   select i.ItemCode, i.ItemName from HM_itemMaster i
   where i.HostelCode = hm_expItemNames.hostelcode and i.subHeaderFK = any(string_to_array(trim(both '''' from subheadercode), ''',''')) $$;
--- Defined expenses with the subheader and item of their first item column.
+-- Defined expenses with the subheader and item of their first item column, and their place (ListNo) in their hostel's list.
 create view hm_expensedefinitions as
   select e.expensePK, d.DeptName as HostelName, e.ExpenseName, e.ExpenseCode, e.AppliedItemsHeaderFK,
-         i.subHeaderFK as AppliedItemsSubHeaderFK, c.ItemCode as AppliedItemsMasterFK
+         i.subHeaderFK as AppliedItemsSubHeaderFK, c.ItemCode as AppliedItemsMasterFK,
+         row_number() over (partition by d.DeptName order by e.expensePK) as ListNo
   from HM_Expanses e join hm_adddept d on d.DeptCode = e.HostelCode
   left join lateral (select * from hm_expensecolumns c where c.expensecolumnsFK = e.expensePK order by c.expensecolumnsPK limit 1) c on true
   left join HM_itemMaster i on i.ItemCode = c.ItemCode and i.HostelCode = e.HostelCode
@@ -103,7 +104,7 @@ create view hm_expensedefinitions as
 create function hm_expenselist(hostelname text) returns setof hm_expensedefinitions language sql as $$
   select * from hm_expensedefinitions x where x.HostelName = hm_expenselist.hostelname order by x.expensePK $$;
 create function hm_expanse(hostelname text) returns setof hm_expensedefinitions language sql as $$
-  select * from hm_expensedefinitions x order by x.expensePK $$;
+  select * from hm_expensedefinitions x where x.HostelName = hm_expanse.hostelname order by x.expensePK $$;
 
 -- Sample master data --------------------------------------------------------------------------------
 insert into hm_adddept(DeptCode, DeptName, fromdate) values ('1', 'Boys Hostel', '2020-01-01'), ('2', 'Girls Hostel', '2020-01-01');

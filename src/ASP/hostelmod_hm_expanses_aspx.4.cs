@@ -96,7 +96,7 @@ namespace ASP {
         public void __DataBinding__control203(object sender, System.EventArgs e) {
             LinkButton open = (LinkButton)sender;
             open.Text = System.Convert.ToString(Eval("ExpenseName"), CultureInfo.CurrentCulture);
-            open.CommandArgument = System.Convert.ToString(((GridViewRow)open.NamingContainer).DataItemIndex + 1, CultureInfo.CurrentCulture);
+            open.CommandArgument = System.Convert.ToString(Eval("ListNo"), CultureInfo.CurrentCulture);
         }
 
         private void __BuildControl__control202(Control container) {
@@ -133,6 +133,7 @@ namespace ASP {
             gridexpense.HeaderStyle.ForeColor = System.Drawing.Color.White;
             __BuildControl__control199(gridexpense.Columns);
             gridexpense.SelectedIndexChanged += new System.EventHandler(gridexpense_cellclick);
+            gridexpense.PageIndexChanging += new GridViewPageEventHandler(gridexpense_PageIndexChanging);
             return gridexpense;
         }
 
@@ -200,7 +201,7 @@ namespace ASP {
             AddMarkup(pop_add, "</td><td>");
             pop_add.Controls.Add(qmark = __BuildControlFormButton("qmark", "?", itemlookup_Click, true));
             AddMarkup(pop_add, "</td></tr></table><center>");
-            pop_add.Controls.Add(__BuildControlFormButton("btn_expsave", "Save", btn_save_click, true));
+            pop_add.Controls.Add(btn_expsave = __BuildControlFormButton("btn_expsave", "Save", btn_save_click, true));
             pop_add.Controls.Add(btnback = __BuildControlFormButton("btnback", "Back", btn_back_Click, false));
             pop_add.Controls.Add(btn_editquit = __BuildControlFormButton("btn_editquit", "Quit", btn_editquit_Click, false));
             pop_add.Controls.Add(btn_editexit = __BuildControlFormButton("btn_editexit", "Exit", btn_editexit_Click, false));

@@ -164,11 +164,14 @@ namespace HostelMod.Tests
             Assert.IsFalse(b.Shows("btn_update"));
             StringAssert.Contains("95.00", b.Text("Fpspread2"));
 
-            ClickRow(b, description).Click("btn_delete");
+            string listed = ClickRow(b, description).Text("Name");
+            b.Click("btn_delete");
             Assert.IsTrue(b.Shows("btn_suredel"));
             b.Click("btn_delno");
             Assert.IsFalse(b.Shows("btn_suredel"));
             Assert.IsTrue(b.Shows("btn_delete"));
+            Assert.IsTrue(b.Shows("btn_add"));
+            Assert.AreEqual(listed, b.Text("Name"));
             StringAssert.Contains(description, b.Text("Fpspread2"));
 
             b.Click("btn_delete").Click("btn_suredel");
