@@ -108,6 +108,23 @@ namespace HostelMod.Tests
         }
 
         [Test]
+        public void LookUpListsTheItemsOfEveryTickedSubheader()
+        {
+            Browser b = Browser.SignedIn().Get("HostelMod/HM_Expanses.aspx").Click("btn_add").Click("qmark");
+            b.Tick("cbl_itemheader3_0").Change("cbl_itemheader3_0");
+            b.Tick("cb_subheadername").Change("cb_subheadername");
+            StringAssert.Contains("Rice", b.Text("chklst_pop2itemtyp"));
+            StringAssert.Contains("Sunflower Oil", b.Text("chklst_pop2itemtyp"));
+            StringAssert.Contains("Wheat", b.Text("chklst_pop2itemtyp"));
+
+            b.Tick("cbl_subheadername_1", false).Change("cbl_subheadername_1");
+            StringAssert.DoesNotContain("Sunflower Oil", b.Text("chklst_pop2itemtyp"));
+            b.Tick("cbl_subheadername_1").Change("cbl_subheadername_1");
+            StringAssert.Contains("Sunflower Oil", b.Text("chklst_pop2itemtyp"));
+            StringAssert.Contains("Wheat", b.Text("chklst_pop2itemtyp"));
+        }
+
+        [Test]
         public void SaveWithAFieldMissingIsRefused()
         {
             Browser b = Browser.SignedIn().Get("HostelMod/HM_Expanses.aspx").Click("btn_add");
