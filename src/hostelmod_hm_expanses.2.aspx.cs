@@ -254,7 +254,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         chklst_pop2itemtyp.Items.Clear();
         chk_pop2itemtyp.Text = "Select All";
         chk_pop2itemtyp.Checked = false;
-        string[] ssplit = cbl_subheadername.Items.Cast<ListItem>().Where(li => li.Selected).Select(li => li.Value).ToArray();
+        string[] ssplit = picked(cbl_subheadername).ToArray();
         string subhdrcode = "";
         for (int s = 0; s < ssplit.Length; s++)
         {
