@@ -100,7 +100,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
             }
             txt_itemheader3.Text = "--Select--";
             cb_itemheader3.Text = "Select ALL";
-
+            subheader();
         }
 
     }
@@ -370,7 +370,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
             lselecthostel.Add("hostelcode", ddl_hostellist.SelectedValue);
             lselecthostel.Add("expname", txt_expance.Text);
             lselecthostel.Add("expcode", txt_code.Text);
-            lselecthostel.Add("itemheaderfk", txt_itemheader3.Text);
+            lselecthostel.Add("itemheaderfk", cbl_itemheader3.SelectedValue);
             ds = dacces2.select_method("hm_insertexpance", lselecthostel, "sp");
             expensefk = dacces2.GetFunction("select max(expensePK)from hm_expanses");
             for (int i = 0; i < chklst_pop2itemtyp.Items.Count; i++)
@@ -659,18 +659,17 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                     {
                         chklst_pop2itemtyp.SelectedValue = chklst_pop2itemtyp.Items.FindByValue(txt_itemname3.Text).Value;
                     }
-                    string[] ssplit = txt_subheadername.Text.Split(',');
+                    string[] ssplit = picked(cbl_subheadername).ToArray();
                     string subhdrcode = "";
                     for (int s = 0; s < ssplit.Length; s++)
                     {
                         if (s == 0)
                         {
                             subhdrcode = ssplit[s];
-                            subhdrcode = subhdrcode + "'";
                         }
                         if (s > 0)
                         {
-                            subhdrcode = subhdrcode + ",'" + ssplit[s] + "'";
+                            subhdrcode = subhdrcode + "','" + ssplit[s];
                         }
                     }
                     if (subhdrcode != "")
@@ -802,13 +801,13 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         pop_add.Visible = false;
         cbl_itemheader3.ClearSelection();
         cb_itemheader3.Checked = false;
-        txt_itemheader3.Text = "--select--";
+        txt_itemheader3.Text = "--Select--";
         cbl_subheadername.ClearSelection();
         cb_subheadername.Checked = false;
-        txt_subheadername.Text = "--select--";
+        txt_subheadername.Text = "--Select--";
         chklst_pop2itemtyp.ClearSelection();
         chk_pop2itemtyp.Checked = false;
-        txt_itemname3.Text = "--select--";
+        txt_itemname3.Text = "--Select--";
     }
     public void expensefrequency()
     {

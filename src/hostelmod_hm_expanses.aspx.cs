@@ -85,7 +85,10 @@ using System.Management;
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                messalert(ex.Message);
+            }
         }
 
         protected void rdb_commonwise_CheckedChanged(object sender, EventArgs e)

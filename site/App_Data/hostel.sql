@@ -79,7 +79,7 @@ create table hm_expensecolumns (
   Name text
 );
 
--- itemheaderfk is the chosen header as the page shows it (its key).
+-- itemheaderfk is the key of the chosen header.
 create function hm_insertexpance(hostelcode text, expname text, expcode text, itemheaderfk text) returns integer language sql as $$
   insert into HM_Expanses(HostelCode, ExpenseName, ExpenseCode, AppliedItemsHeaderFK) values (hostelcode, expname, expcode, itemheaderfk)
   returning expensePK $$;
@@ -109,12 +109,11 @@ create function hm_expanse(hostelname text) returns setof hm_expensedefinitions 
 -- Sample master data --------------------------------------------------------------------------------
 insert into hm_adddept(DeptCode, DeptName, fromdate) values ('1', 'Boys Hostel', '2020-01-01'), ('2', 'Girls Hostel', '2020-01-01');
 insert into HM_MessMaster(Name, HostelCode) values ('Main Mess', '1'), ('Annexe Mess', '1'), ('Girls Mess', '2');
--- The pages show header and subheader names and look them up by what they show: the names are the keys.
-insert into HM_HeaderMaster values ('Provisions', 'Provisions', '1'), ('Vegetables', 'Vegetables', '1'), ('Groceries', 'Groceries', '2');
-insert into HM_SubHeader values ('Grains', 'Grains', 'Provisions'), ('Oils', 'Oils', 'Provisions'), ('Leafy', 'Leafy', 'Vegetables'), ('Cereals', 'Cereals', 'Groceries');
+insert into HM_HeaderMaster values ('H1', 'Provisions', '1'), ('H2', 'Vegetables', '1'), ('H3', 'Groceries', '2');
+insert into HM_SubHeader values ('SH1', 'Grains', 'H1'), ('SH2', 'Oils', 'H1'), ('SH3', 'Leafy', 'H2'), ('SH4', 'Cereals', 'H3');
 insert into HM_itemMaster(ItemCode, ItemName, ItemMeasure, HostelCode, subHeaderFK) values
-  ('I001', 'Rice', 'Kg', '1', 'Grains'), ('I002', 'Wheat', 'Kg', '1', 'Grains'), ('I003', 'Sunflower Oil', 'Litre', '1', 'Oils'),
-  ('I004', 'Spinach', 'Kg', '1', 'Leafy'), ('I005', 'Rice', 'Kg', '2', 'Cereals');
+  ('I001', 'Rice', 'Kg', '1', 'SH1'), ('I002', 'Wheat', 'Kg', '1', 'SH1'), ('I003', 'Sunflower Oil', 'Litre', '1', 'SH2'),
+  ('I004', 'Spinach', 'Kg', '1', 'SH3'), ('I005', 'Rice', 'Kg', '2', 'SH4');
 
 -- Hostel admission (Hosteladmissionprocess.aspx) ---------------------------------------------------
 create table hm_college (college_code text primary key, collname text not null);

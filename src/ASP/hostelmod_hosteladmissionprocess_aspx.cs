@@ -159,7 +159,7 @@ namespace ASP {
         function onselecte() {
 
             document.getElementById(""cph_MainContent_txt_standardname"").value = ""--Select--"";
-            document.getElementById(""cph_MainContent_cbl_sname"").checked == false;
+            document.getElementById(""cph_MainContent_cbl_sname"").checked = false;
         }
         function popAlert() {
             $(document).ready(function () {

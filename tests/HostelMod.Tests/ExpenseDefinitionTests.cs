@@ -13,7 +13,7 @@ namespace HostelMod.Tests
         {
             b = (b ?? Browser.SignedIn()).Get("HostelMod/HM_Expanses.aspx").Click("btn_add");
             b.Set("ddl_hostellist", hostel).Set("txt_expance", name).Set("txt_code", code).Click("qmark");
-            b.Tick("cbl_itemheader3_0").Change("cbl_itemheader3_0");
+            b.Tick("cb_itemheader3").Change("cb_itemheader3");
             b.Tick("cbl_subheadername_0").Change("cbl_subheadername_0");
             b.Tick("chklst_pop2itemtyp_0").Change("chklst_pop2itemtyp_0");
             return b.Click("btn_expsave");

@@ -61,7 +61,10 @@ namespace HostelMod.Tests
             StringAssert.Contains("hand on quantity", b.Text("lblalerterr"));
             Assert.AreEqual("", b.Value("txt_quantity_0"));
 
-            b.Click("btnerrclose").Set("ddl_messname", "2").Set("txt_quantity_0", "4").Click("btn_messsave");
+            b.Click("btnerrclose").Set("ddl_messname", "2").Set("txt_quantity_0", "4").Set("txt_messtodate1", "31/02/2024").Click("btn_messsave");
+            Assert.IsTrue(b.Shows("alertpopwindow"));
+            Assert.AreNotEqual("Saved Sucessfully", b.Text("lblalerterr"));
+            b.Click("btnerrclose").Set("txt_messtodate1", Today).Click("btn_messsave");
             Assert.AreEqual("Saved Sucessfully", b.Text("lblalerterr"));
             b.Click("btnerrclose").Click("btn_messexit");
             Assert.IsFalse(b.Shows("pop_mess") || b.Shows("alertpopwindow"));
