@@ -91,7 +91,7 @@ create function hm_itemdetails(hostelcode text, itmcode text) returns table(Item
 -- subheadercode holds the subheader keys as a T-SQL IN list without its first and last quote.
 create function hm_expItemNames(hostelcode text, subheadercode text) returns table(ItemCode text, ItemName text) language sql as $$
   select i.ItemCode, i.ItemName from HM_itemMaster i
-  where i.HostelCode = hm_expItemNames.hostelcode and i.subHeaderFK = any(string_to_array(trim(both '''' from subheadercode), ''',''')) $$;
+  where i.HostelCode = hm_expItemNames.hostelcode and i.subHeaderFK = any(string_to_array(subheadercode, ''',''')) $$;
 -- Defined expenses with the subheader and item of their first item column, and their place (ListNo) in their hostel's list.
 create view hm_expensedefinitions as
   select e.expensePK, d.DeptName as HostelName, e.ExpenseName, e.ExpenseCode, e.AppliedItemsHeaderFK,
