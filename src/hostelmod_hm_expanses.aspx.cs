@@ -19,21 +19,21 @@ using System.Management;
     public partial class HM_Expanses : System.Web.UI.Page
     {
         DAccess2 da = new DAccess2();
-        public void lbl_messdefaultGym_lbl_spd1_1(int a, int b)
+        public void messlist(int a, int b)
         {
             da.Messname(Cblmess, "Name", "MessID", "");
         }
-        public void lbl_messdefaultGym_lbl_spd1_2(int a, int b)
+        public void messdates(int a, int b)
         {
             da.Messset(txt_messtodate, "");
             da.Messset(txt_messfromdate, "");
         }
 
-        public void lbl_postmessname(int a, int b)
+        public void messnamelist(int a, int b)
         {
             da.Messname(ddl_messname, "Name", "MessID", "");
         }
-        public void lbl_todaydate_txt_todaydate(int a, int b)
+        public void todaydate(int a, int b)
         {
             da.Messset(txt_todaydate, "");
         }

@@ -45,12 +45,12 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
             subheader();
             items();
             hostellist();
-            test();
-            lbl_messdefaultGym_lbl_spd1_1(1, 1);
-            lbl_messdefaultGym_lbl_spd1_2(1, 4);
+            expenselist();
+            messlist(1, 1);
+            messdates(1, 4);
 
-            lbl_postmessname(1, 1);
-            lbl_todaydate_txt_todaydate(1, 2);
+            messnamelist(1, 1);
+            todaydate(1, 2);
             commonlists();
         }
     }
@@ -397,7 +397,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
 
                 }
             }
-            test();
+            expenselist();
         }
         else
         {
@@ -555,7 +555,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                     count = index;
                     count = count - 1;
                     DataSet datasetarreval = new DataSet();
-                    datasetarreval = dt(gridexpense.Rows.Count - 1, count + 1, 0, ml.ToString());
+                    datasetarreval = expenserows(gridexpense.Rows.Count - 1, count + 1, 0, ml.ToString());
                     txt_expance.Text = datasetarreval.Tables[0].Rows[count]["ExpenseName"].ToString();
                     txt_code.Text = datasetarreval.Tables[0].Rows[count]["ExpenseCode"].ToString();
                     txt_itemheader3.Text = datasetarreval.Tables[0].Rows[count]["AppliedItemsHeaderFK"].ToString();
@@ -793,7 +793,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         lbl_itemtype3.Visible = false;
         Name.Text = "";
         Name.Text = +gridexpense.Rows.Count + " Records Found";
-        test();
+        expenselist();
     }
 
     protected void imagebtnpopclose2_Click(object sender, ImageClickEventArgs e)
@@ -845,7 +845,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     }
 
 
-    public DataSet dt(int rowc, int cellc, int mode, string mde)
+    public DataSet expenserows(int rowc, int cellc, int mode, string mde)
     {
         lselecthostel.Clear();
         lselecthostel.Add("hostelname", Session["HostelName"]);
@@ -856,7 +856,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     {
         count = rowc;
         DataSet dscol = new DataSet();
-        dscol = dt(rowc, cellc, 0, mde);
+        dscol = expenserows(rowc, cellc, 0, mde);
         int mol = ml;
         for (int i = mol; i < dscol.Tables[0].Rows.Count; i++)
         {
@@ -1021,7 +1021,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     }
 
     #endregion
-    public void test()
+    public void expenselist()
     {
         lselecthostel.Clear();
         lselecthostel.Add("hostelname", Session["HostelName"]);
@@ -1228,7 +1228,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
         chklst_pop2itemtyp.Visible = false;
         chk_pop2itemtyp.Visible = false;
         txt_itemname3.Visible = false;
-        test();
+        expenselist();
         btn_exit.Visible = true;
         btn_editquit.Visible = false;
         btnback.Visible = false;
@@ -1268,14 +1268,14 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     protected void gridexpense_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         gridexpense.PageIndex = e.NewPageIndex;
-        test();
+        expenselist();
     }
 
     protected void btnpage_Click(object sender, EventArgs e)
     {
         gridexpense.AllowPaging = false;
         gridexpense.AllowSorting = false;
-        test();
+        expenselist();
         if (ds.Tables.Count > 0)
         {
             if (ds.Tables[0].Rows.Count > 0)
