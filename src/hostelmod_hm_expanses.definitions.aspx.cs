@@ -377,8 +377,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
             {
                 if (chklst_pop2itemtyp.Items[i].Selected == true)
                 {
-                    string itemcode = "";
-                    itemcode = chklst_pop2itemtyp.Items[i].Value;
+                    string itemcode = chklst_pop2itemtyp.Items[i].Value;
                     lselecthostel.Clear();
                     lselecthostel.Add("hostelcode", Session["HostelCode"]);
                     lselecthostel.Add("itmcode", itemcode);
@@ -391,7 +390,6 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                         lselecthostel.Add("code", "0");
                         lselecthostel.Add("columnorder", "1");
                         lselecthostel.Add("name", dt_items.Rows[0]["ItemName"]);
-                        ds = new DataSet();
                         ds = dacces2.select_method("insertexpensecolumns", lselecthostel, "sp");
                     }
 
@@ -547,15 +545,14 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
             Cellclick = true;
             if (sender as LinkButton != null)
             {
-                count = (int)(gridexpense.PageSize * gridexpense.PageIndex);
+                count = gridexpense.PageSize * gridexpense.PageIndex;
                 LinkButton lnk = sender as LinkButton;
                 if (lnk.CommandArgument != " ")
                 {
                     int index = Convert.ToInt32(lnk.CommandArgument);
                     count = index;
                     count = count - 1;
-                    DataSet datasetarreval = new DataSet();
-                    datasetarreval = expenserows(gridexpense.Rows.Count - 1, count + 1, 0, ml.ToString());
+                    DataSet datasetarreval = expenserows(gridexpense.Rows.Count - 1, count + 1, 0, ml.ToString());
                     txt_expance.Text = datasetarreval.Tables[0].Rows[count]["ExpenseName"].ToString();
                     txt_code.Text = datasetarreval.Tables[0].Rows[count]["ExpenseCode"].ToString();
                     txt_itemheader3.Text = datasetarreval.Tables[0].Rows[count]["AppliedItemsHeaderFK"].ToString();
@@ -855,8 +852,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
     public void finyeardate(int rowc, int cellc, int mode, string mde)
     {
         count = rowc;
-        DataSet dscol = new DataSet();
-        dscol = expenserows(rowc, cellc, 0, mde);
+        DataSet dscol = expenserows(rowc, cellc, 0, mde);
         int mol = ml;
         for (int i = mol; i < dscol.Tables[0].Rows.Count; i++)
         {
@@ -944,8 +940,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                     searchstr1 = "ExpenseName like '" + txtsearchbox.Text.Replace("'", "''") + "%'";
                     if (count1 >= 0)
                     {
-                        DataRow[] foundsamsearch;
-                        foundsamsearch = ds.Tables[0].Select(searchstr1);
+                        DataRow[] foundsamsearch = ds.Tables[0].Select(searchstr1);
                         for (int i = 0; i < foundsamsearch.Length; i++)
                             ds2.Tables[0].ImportRow(foundsamsearch[i]);
 
@@ -977,8 +972,7 @@ public partial class HM_Expanses : System.Web.UI.Page, System.Web.SessionState.I
                     searchstr1 = "ExpenseCode like '" + txtsearchbox.Text.Replace("'", "''") + "%'";
                     if (count1 >= 0)
                     {
-                        DataRow[] foundsamsearch;
-                        foundsamsearch = ds.Tables[0].Select(searchstr1);
+                        DataRow[] foundsamsearch = ds.Tables[0].Select(searchstr1);
                         for (int i = 0; i < foundsamsearch.Length; i++)
                             ds2.Tables[0].ImportRow(foundsamsearch[i]);
 
